@@ -1086,7 +1086,9 @@ namespace SolarPowerManager
             // This only removes the rows from the grid and its bound table. The database changes
             // only when Update is pressed.
             foreach (DataGridViewRow aDataGridViewRow in dataGridViewCompareData.SelectedRows) {
-                dataGridViewCompareData.Rows.Remove(aDataGridViewRow);
+                // Deleting the bound row marks it for the adapter; Mono's Rows.Remove on a bound
+                // grid would only drop the grid row.
+                ((DataRowView)aDataGridViewRow.DataBoundItem).Delete();
             }
             // Update is enabled so the deletions can be written back.
             buttonUpdateCompareData.Enabled = true;

@@ -415,7 +415,9 @@ namespace SolarPowerManager
 			//**********************************************************************
 
 			foreach (DataGridViewRow lDataGridViewRow in dataGridViewPriceInfo.SelectedRows) {
-				dataGridViewPriceInfo.Rows.Remove(lDataGridViewRow);
+				// Deleting the bound row marks it for the adapter; Mono's Rows.Remove on a bound
+				// grid would only drop the grid row.
+				((DataRowView)lDataGridViewRow.DataBoundItem).Delete();
 			}
 
 			// Marks the table as changed even if no row was selected, because this method sets the

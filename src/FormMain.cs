@@ -1,8 +1,9 @@
 using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
-using PluginInterface;
-
-
 
 using SolarPowerManager.Base;
 using System.Data.SQLite;
@@ -11,6 +12,137 @@ namespace SolarPowerManager
 {
 	public partial class FormMain : Form
 	{
+		//------------------------------------------------------------
+		// データベースと設定
+		//------------------------------------------------------------
+		public SQLiteConnection mConnection;
+		private SQLiteCommand mJapanPrecBlockCommand;
+		private string mApplicationPath;
+		private string mLastDate;
+		private SQLiteDataAdapter mAdapterPriceInfo;
+		private DataTable mDataTablePriceInfo = new DataTable();
+		private VScrollBar mPriceInfoVScrollBar;
+
+		//------------------------------------------------------------
+		// 子ウィンドウ（閉じると各ウィンドウが null に戻す）
+		//------------------------------------------------------------
+		public FormStatInfo mFormStatInfo;
+		public FormCompareData mFormCompareData;
+		public Form期間統計 mForm期間統計1;
+		public Form期間統計 mForm期間統計2;
+		public Form期間統計 mForm期間統計3;
+		public FormPowerChart mFormPowerChart;
+		public FormLimitChart mFormLimitChart;
+		public FormHourTable mFormHourTable;
+		public FormDayTable mFormDayTable;
+		public FormMonthTable mFormMonthTable;
+		public FormYearTable mFormYearTable;
+		public FormDayChart mFormDayChart;
+		public FormMonthChart mFormMonthChart;
+		public FormYearChart mFormYearChart;
+		public FormYearsChart mFormYearsChart;
+		public FormTrialBuyChart mFormTrialBuyChart;
+		public FormTrialPowerChart mFormTrialPowerChart;
+		public FormTrialUseChart mFormTrialUseChart;
+		public FormVoltDataTable mFormVoltDataTable;
+		public FormErrorDataTable mFormErrorDataTable;
+		public Form独立系DayTable mForm独立系DayTable;
+		public Form独立系MonthTable mForm独立系MonthTable;
+		public Form独立系YearTable mForm独立系YearTable;
+		public Form独立系MonthChart mForm独立系MonthChart;
+		public Form独立系YearChart mForm独立系YearChart;
+		public Form独立系YearsChart mForm独立系YearsChart;
+
+		public FormMain()
+		{
+			InitializeComponent();
+		}
+
+		//------------------------------------------------------------
+		// 起動時の処理
+		//------------------------------------------------------------
+		private void FormMain_Load(object sender, EventArgs e)
+		{
+			// The program's folder holds the settings, the database and the schemas shipped with it.
+			mApplicationPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+
+			// The tables are created from the shipped schema when they are missing.
+			mConnection = new SQLiteConnection("Data Source=" + Path.Combine(mApplicationPath, "SolarPowerManager.db"));
+			mConnection.Open();
+			mCommand = mConnection.CreateCommand();
+			mCommand.CommandText = File.ReadAllText(Path.Combine(mApplicationPath, "SolarPowerManager.sql"));
+			mCommand.ExecuteNonQuery();
+
+			// 都道府県と地点
+			SQLiteConnection wJapanPrecBlock = new SQLiteConnection("Data Source=:memory:");
+			wJapanPrecBlock.Open();
+			mJapanPrecBlockCommand = wJapanPrecBlock.CreateCommand();
+			mJapanPrecBlockCommand.CommandText = File.ReadAllText(Path.Combine(mApplicationPath, "JapanPrecBlock.sql"));
+			mJapanPrecBlockCommand.ExecuteNonQuery();
+			mJapanPrecBlockCommand.CommandText = "SELECT `名前` FROM `都道府県` ORDER BY `ID` ASC";
+			SQLiteDataReader R = mJapanPrecBlockCommand.ExecuteReader();
+			comboBox気象_都道府県.Items.Add("");
+			while (R.Read())
+			{
+				comboBox気象_都道府県.Items.Add((string)R[0]);
+			}
+			R.Close();
+			R.Dispose();
+
+			LoadConfig();
+
+			// 価格情報 (YYYYMMDD,MM,HH,SRP,DF)
+			mAdapterPriceInfo = new SQLiteDataAdapter("SELECT `適用年月日`,`月`,`時`,`売電価格`,`買電価格` FROM `価格情報` ORDER BY `適用年月日` DESC,`月` ASC,`時` ASC", mConnection);
+			new SQLiteCommandBuilder(mAdapterPriceInfo);
+			mAdapterPriceInfo.Fill(mDataTablePriceInfo);
+			dataGridViewPriceInfo.DataSource = mDataTablePriceInfo;
+			foreach (Control aControl in dataGridViewPriceInfo.Controls)
+			{
+				if (aControl is VScrollBar)
+				{
+					mPriceInfoVScrollBar = (VScrollBar)aControl;
+				}
+			}
+
+			buttonSaveConfig.Enabled = false;
+			buttonUpdatePriceInfo.Enabled = false;
+		}
+
+		private void buttonSaveConfig_Click(object sender, EventArgs e)
+		{
+			SaveConfig();
+			buttonSaveConfig.Enabled = false;
+		}
+
+		private void buttonUpdatePriceInfo_Click(object sender, EventArgs e)
+		{
+			this.Cursor = Cursors.WaitCursor;
+			try
+			{
+				// The row being edited in the grid is committed to the table first.
+				this.BindingContext[mDataTablePriceInfo].EndCurrentEdit();
+				mAdapterPriceInfo.Update(mDataTablePriceInfo);
+				buttonUpdatePriceInfo.Enabled = false;
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("更新できません。" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			this.Cursor = Cursors.Default;
+		}
+
+		private void checkBoxIsTryBuy_CheckedChanged(object sender, EventArgs e)
+		{
+			this.ToolStripMenuItemトライアル買電.Enabled = this.checkBoxIsTryBuy.Checked;
+			this.buttonSaveConfig.Enabled = true;
+		}
+
+		private void checkBoxIsTryUse_CheckedChanged(object sender, EventArgs e)
+		{
+			this.ToolStripMenuItemトライアル消費.Enabled = this.checkBoxIsTryUse.Checked;
+			this.buttonSaveConfig.Enabled = true;
+		}
+
 		//------------------------------------------------------------
 		// 運転記録データを読み込む
 		//------------------------------------------------------------
@@ -83,12 +215,13 @@ namespace SolarPowerManager
 					while (R1.Read())
 					{
 						// Only tariff rows whose application date is not later than the record
-						// date can apply. Among those, the last one read is kept.
+						// date can apply. The rows come newest first, so the first one is kept.
 						if (wDate1 >= (long)R1["適用年月日"])
 						{
 							wKaidenKakaku = (long)R1["買電価格"];
 							wBaidenKakaku = (long)R1["売電価格"];
 							wKaidenKakakuTekiyouDate = (long)R1["適用年月日"];
+							break;
 						}
 					}
 					R1.Close();
@@ -604,6 +737,86 @@ namespace SolarPowerManager
 				}
 				mCommand.Parameters.Clear();
 			}
+		}
+
+		//------------------------------------------------------------
+		// ツールのデータから受信する
+		//------------------------------------------------------------
+		private void ReceiveDataFromToolData()
+		{
+			mLastDate = "";
+
+			string wDataPath = textBoxToolDataPath.Text;
+			if (!Directory.Exists(wDataPath))
+			{
+				this.SetMessage(MessageStatus.Error, "データフォルダがありません。" + wDataPath);
+				return;
+			}
+
+			// The tool writes the monitor's exports into the data folder, its working directory.
+			if (textBoxToolPath.Text.Length > 0)
+			{
+				if (!File.Exists(textBoxToolPath.Text))
+				{
+					this.SetMessage(MessageStatus.Error, "ツールがありません。" + textBoxToolPath.Text);
+					return;
+				}
+				ProcessStartInfo wStartInfo = new ProcessStartInfo(textBoxToolPath.Text);
+				wStartInfo.WorkingDirectory = wDataPath;
+				wStartInfo.UseShellExecute = false;
+				Process wProcess = Process.Start(wStartInfo);
+				wProcess.WaitForExit();
+				wProcess.Dispose();
+			}
+
+			string[] wFiles = Directory.GetFiles(wDataPath, "*.csv");
+			Array.Sort(wFiles, StringComparer.Ordinal);
+			for (int i = 0; i < wFiles.Length; i++)
+			{
+				textBoxProgress1.Text = (i + 1).ToString("0000") + "/" + wFiles.Length.ToString("0000");
+				textBoxProgress1.Update();
+
+				ClassCSVRecords wRecords = new ClassCSVRecords(File.ReadAllText(wFiles[i], Encoding.UTF8), true, true, "UTF-8");
+				wRecords.GetRecords();
+				// The files hold no header line; the column count tells which record they hold.
+				switch (wRecords.GetMaxColumnCount())
+				{
+					case 6:
+						RegistDayData(wRecords);
+						break;
+					case 7:
+						RegistVoltData(wRecords);
+						break;
+					case 4:
+						RegistErrorData(wRecords);
+						break;
+				}
+				// A file that gave an error stays where it is, and the import stops there.
+				if (this.IsMessage())
+				{
+					return;
+				}
+
+				if (radioButtonAfterMove.Checked)
+				{
+					string wMovePath = Path.Combine(textBoxMovePath.Text, Path.GetFileName(wFiles[i]));
+					File.Delete(wMovePath);
+					File.Move(wFiles[i], wMovePath);
+				}
+				else if (radioButtonAferDelete.Checked)
+				{
+					File.Delete(wFiles[i]);
+				}
+			}
+
+			// The next import starts from the last day read.
+			if (mLastDate.Length > 0)
+			{
+				maskedTextBoxLastDataDate.Text = mLastDate.Substring(0, 4) + "/" + mLastDate.Substring(4, 2) + "/" + mLastDate.Substring(6, 2);
+				SaveConfig();
+			}
+			textBoxProgress1.Text = "";
+			textBoxProgress2.Text = "";
 		}
 
 		//------------------------------------------------------------

@@ -140,8 +140,8 @@ namespace SolarPowerManager
                 lGraphPane.AddBar("買電", lList買電, Color.Red);
                 lGraphPane.AddBar("消費", lList消費, Color.SkyBlue);
             }
-            // ClusterHiLow places each day's bars side by side in a cluster.
-            lGraphPane.BarSettings.Type = BarType.ClusterHiLow;
+            // Cluster places each day's bars side by side in a cluster.
+            lGraphPane.BarSettings.Type = BarType.Cluster;
             lGraphPane.AxisChange();
         }
 

@@ -151,9 +151,9 @@ namespace SolarPowerManager {
 				masterPane.AddBar("買電", pointPairList3, Color.Red);
 				masterPane.AddBar("消費", pointPairList1, Color.SkyBlue);
 			}
-			// ClusterHiLow groups each month's bars side by side, letting positive and negative
+			// Cluster groups each month's bars side by side, letting positive and negative
 			// bars share the month slot.
-			masterPane.BarSettings.Type = BarType.ClusterHiLow;
+			masterPane.BarSettings.Type = BarType.Cluster;
 			masterPane.AxisChange();
 		}
 

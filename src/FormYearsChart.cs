@@ -108,9 +108,9 @@ namespace SolarPowerManager
             myPane.AddBar("買電", list4, Color.Red);
             myPane.AddBar("消費", list2, Color.SkyBlue);
 
-            // With ClusterHiLow, each year's four bars form a cluster around the axis: sold and
+            // With Cluster, each year's four bars form a cluster around the axis: sold and
             // generated above zero, bought and consumed below.
-            myPane.BarSettings.Type = BarType.ClusterHiLow;
+            myPane.BarSettings.Type = BarType.Cluster;
 
             // Rescale to match new data
             myPane.AxisChange();

@@ -173,9 +173,9 @@ namespace SolarPowerManager
 			aReader.Dispose();
 			aPane.AddBar("発電", aGenerationPPL, Color.Yellow);
 			aPane.AddBar("消費", aConsumptionPPL, Color.SkyBlue);
-			// ClusterHiLow is used so the positive and negative bars of one year are drawn side by
+			// Cluster is used so the positive and negative bars of one year are drawn side by
 			// side at that year.
-			aPane.BarSettings.Type = BarType.ClusterHiLow;
+			aPane.BarSettings.Type = BarType.Cluster;
 
 			// AxisChange()を呼び出すことで、スケールが更新されます。
 			aPane.AxisChange();
