@@ -56,7 +56,16 @@ namespace SolarPowerManager.Tests
 		/// <summary>A fresh database and the shipped settings, then the main window shown.</summary>
 		public static FormMain Start()
 		{
-			File.Delete(Path.Combine(Dir, "SolarPowerManager.db"));
+			// Windows of earlier tests may still hold the database open, so it is emptied, not deleted.
+			using (SQLiteConnection c = new SQLiteConnection("Data Source=" + Path.Combine(Dir, "SolarPowerManager.db"))) {
+				c.Open();
+				List<string> tables = new List<string>();
+				using (SQLiteCommand k = c.CreateCommand()) {
+					k.CommandText = "SELECT `name` FROM `sqlite_master` WHERE `type`='table'";
+					using (SQLiteDataReader r = k.ExecuteReader()) { while (r.Read()) { tables.Add(r.GetString(0)); } }
+					foreach (string t in tables) { k.CommandText = "DROP TABLE `" + t + "`"; k.ExecuteNonQuery(); }
+				}
+			}
 			File.Copy(Path.Combine(Dir, "pristine", "SolarPowerManager.xml"), Path.Combine(Dir, "SolarPowerManager.xml"), true);
 			FormMain form = new FormMain();
 			form.Show();
