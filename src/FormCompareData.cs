@@ -754,7 +754,6 @@ namespace SolarPowerManager
 		/// </summary>
 		private void FormCompareData_Load(object sender, System.EventArgs e)
 		{
-			dataGridViewCompareData.DataSource = mDataTable;
 			try {
 				mAdapter = new SQLiteDataAdapter("SELECT * FROM `比較情報` ORDER BY `開始年月日` DESC", mConnection);
 				// The command builder writes the update and delete commands from this SELECT. It
@@ -770,6 +769,7 @@ namespace SolarPowerManager
 				mCommandBuilder = new SQLiteCommandBuilder(mAdapter);
 				mAdapter.Fill(mDataTable);
 			}
+			dataGridViewCompareData.DataSource = mDataTable;
 
 			// Update stays disabled until a row is removed in the grid, because there is nothing
 			// to write back before that.

@@ -171,7 +171,6 @@ namespace SolarPowerManager
 
         private void FormErrorDataTable_Load(object sender, EventArgs e)
         {
-            dataGridView1.DataSource = mDataTable;
             // Newest first: date descending, then time descending.
             mAdapter 
                 = new SQLiteDataAdapter(
@@ -179,6 +178,7 @@ namespace SolarPowerManager
                     , mConnection
                 );
             mAdapter.Fill(mDataTable);
+            dataGridView1.DataSource = mDataTable;
         }
 
         /// <summary>

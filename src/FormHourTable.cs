@@ -357,12 +357,11 @@ namespace SolarPowerManager
 		{
 			//選択された行の数によっては使用不可にする。
 			SelectionChanged();
-			// Binding before Fill lets the grid show the rows as the adapter adds them to the same
-			// table.
-			dataGridView1.DataSource = mDataTable;
 			// Sorting by 年月日 then 時刻, both descending, puts the latest hour in the top row.
 			mAdapter = new SQLiteDataAdapter("SELECT * FROM `時間実績` ORDER BY `年月日` DESC, `時刻` DESC", mConnection);
 			mAdapter.Fill(mDataTable);
+			// The table is filled before it is bound, so the grid shows its cells under Mono too.
+			dataGridView1.DataSource = mDataTable;
 		}
 
 		private void mVScrollBar_VisibleChanged(object sender, EventArgs e)

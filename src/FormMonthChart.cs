@@ -60,11 +60,12 @@ namespace SolarPowerManager
             {
                 checkBox日照時間と発電量.Enabled = false;
             }
-            if (checkBox日照時間と発電量.Enabled == false)
+            if (checkBox日照時間と発電量.Enabled == false && checkBox日照時間と発電量.Checked)
             {
                 // Unchecking here raises CheckedChanged, which calls Reset and builds the chart
-                // again in the normal mode.
+                // again in the normal mode, so this build stops here.
                 checkBox日照時間と発電量.Checked = false;
+                return;
             }
             
             // The month key is a yyyymm number, for example 202403 gives year 2024, month 3, and

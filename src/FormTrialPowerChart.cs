@@ -35,9 +35,8 @@ namespace SolarPowerManager
             aPane.XAxis.Scale.MinorStep = 1;
             aPane.XAxis.Scale.MajorStep = 1;
             aPane.XAxis.Title.Text = "日";
-            // With DateAsOrdinal, points are spaced by their order, not by actual date distance.
-            // Gaps in the recorded days are therefore not shown as gaps.
-            aPane.XAxis.Type = AxisType.DateAsOrdinal;
+            // Points are placed by their dates, so the target line and the records line up.
+            aPane.XAxis.Type = AxisType.Date;
             aPane.XAxis.Scale.Format = "M/d";
 
             // Y軸のスケール計算

@@ -85,9 +85,11 @@ namespace SolarPowerManager {
 			} catch {
 				this.checkBox日照時間と発電量.Enabled = false;
 			}
-			// Unchecking here raises CheckedChanged, which itself calls Reset(mYYYY).
-			if (!this.checkBox日照時間と発電量.Enabled) {
+			// Unchecking here raises CheckedChanged, which itself calls Reset(mYYYY) and builds the
+			// chart, so this build stops here.
+			if (!this.checkBox日照時間と発電量.Enabled && this.checkBox日照時間と発電量.Checked) {
 				this.checkBox日照時間と発電量.Checked = false;
+				return;
 			}
 			string str = this.mYYYY.ToString();
 			str = string.Concat(str, "年");

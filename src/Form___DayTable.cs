@@ -146,10 +146,10 @@ namespace SolarPowerManager {
 		private void Form独立系DayTable_Load(object sender, EventArgs e) {
 			// Runs before the grid is bound, so the buttons start disabled while no rows exist.
 			this.SelectionChanged();
-			this.dataGridView1.DataSource = this.mDataTable;
 			// Newest month and day first, so the top row is the latest record.
 			this.mAdapter = new SQLiteDataAdapter("SELECT * FROM `\u72EC\u7ACB\u7CFB\u65E5\u9593\u5B9F\u7E3E` ORDER BY `\u5E74\u6708` DESC, `\u65E5` DESC", this.mConnection);
 			this.mAdapter.Fill(this.mDataTable);
+			this.dataGridView1.DataSource = this.mDataTable;
 		}
 
 		private void Form独立系DayTable_Shown(object sender, EventArgs e) {

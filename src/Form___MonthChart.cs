@@ -66,10 +66,12 @@ namespace SolarPowerManager
                 checkBox日照時間と発電量.Enabled = false;
             } 
             //エラーの場合
-            if (!checkBox日照時間と発電量.Enabled) {
+            if (!checkBox日照時間と発電量.Enabled && checkBox日照時間と発電量.Checked) {
                 // A checked box that has been disabled would still draw the sunshine series, so it
-                // is cleared as well.
+                // is cleared as well; its CheckedChanged builds the chart again, so this build
+                // stops here.
                 checkBox日照時間と発電量.Checked = false;
+                return;
             }
 
             //前月と翌月ボタンを表示する年月をラベルに表示します。

@@ -41,13 +41,13 @@ namespace SolarPowerManager
 
         private void Form独立系YearTable_Load(object sender, EventArgs e)
         {
-            // Runs before the table is bound and filled, so both chart buttons start disabled
+            // Runs before the table is filled and bound, so both chart buttons start disabled
             // until a row is selected.
             SelectionChanged();
-            dataGridView1.DataSource = mDataTable;
             // Years are listed newest first, so the top row is the latest year.
             mAdapter = new SQLiteDataAdapter("SELECT * FROM `独立系年間実績` ORDER BY `年` DESC", mConnection);
             mAdapter.Fill(mDataTable);
+            dataGridView1.DataSource = mDataTable;
         }
 
         /// <summary>
