@@ -1017,6 +1017,7 @@ namespace SolarPowerManager
             this.dataGridViewPriceInfo.Name = "dataGridViewPriceInfo";
             this.dataGridViewPriceInfo.Size = new System.Drawing.Size(420, 304);
             this.dataGridViewPriceInfo.AllowUserToAddRows = false;
+            this.dataGridViewPriceInfo.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridViewPriceInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewPriceInfo.RowTemplate.Height = 21;
             this.dataGridViewPriceInfo.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -1125,7 +1126,6 @@ namespace SolarPowerManager
             this.maskedTextBoxPriceInfoDate.Location = new System.Drawing.Point(520, 210);
             this.maskedTextBoxPriceInfoDate.Name = "maskedTextBoxPriceInfoDate";
             this.maskedTextBoxPriceInfoDate.Size = new System.Drawing.Size(80, 19);
-            this.maskedTextBoxPriceInfoDate.Mask = "0000/00/00";
             this.maskedTextBoxPriceInfoDate.TabIndex = 11;
             // 
             // buttonPriceInfoAddYearsRow
@@ -1187,6 +1187,7 @@ namespace SolarPowerManager
             this.dateTimePickerTrialFromDateBuy.Location = new System.Drawing.Point(60, 44);
             this.dateTimePickerTrialFromDateBuy.Name = "dateTimePickerTrialFromDateBuy";
             this.dateTimePickerTrialFromDateBuy.Size = new System.Drawing.Size(130, 19);
+            this.dateTimePickerTrialFromDateBuy.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerTrialFromDateBuy.TabIndex = 2;
             this.dateTimePickerTrialFromDateBuy.ValueChanged += new System.EventHandler(this.maskedTextBoxSystemStartDate_TextChanged);
             // 
@@ -1203,6 +1204,7 @@ namespace SolarPowerManager
             this.dateTimePickerTrialToDateBuy.Location = new System.Drawing.Point(220, 44);
             this.dateTimePickerTrialToDateBuy.Name = "dateTimePickerTrialToDateBuy";
             this.dateTimePickerTrialToDateBuy.Size = new System.Drawing.Size(130, 19);
+            this.dateTimePickerTrialToDateBuy.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerTrialToDateBuy.TabIndex = 4;
             this.dateTimePickerTrialToDateBuy.ValueChanged += new System.EventHandler(this.maskedTextBoxSystemStartDate_TextChanged);
             // 
@@ -1260,6 +1262,7 @@ namespace SolarPowerManager
             this.dateTimePickerTrialFromDateUse.Location = new System.Drawing.Point(60, 44);
             this.dateTimePickerTrialFromDateUse.Name = "dateTimePickerTrialFromDateUse";
             this.dateTimePickerTrialFromDateUse.Size = new System.Drawing.Size(130, 19);
+            this.dateTimePickerTrialFromDateUse.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerTrialFromDateUse.TabIndex = 2;
             this.dateTimePickerTrialFromDateUse.ValueChanged += new System.EventHandler(this.maskedTextBoxSystemStartDate_TextChanged);
             // 
@@ -1276,6 +1279,7 @@ namespace SolarPowerManager
             this.dateTimePickerTrialToDateUse.Location = new System.Drawing.Point(220, 44);
             this.dateTimePickerTrialToDateUse.Name = "dateTimePickerTrialToDateUse";
             this.dateTimePickerTrialToDateUse.Size = new System.Drawing.Size(130, 19);
+            this.dateTimePickerTrialToDateUse.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerTrialToDateUse.TabIndex = 4;
             this.dateTimePickerTrialToDateUse.ValueChanged += new System.EventHandler(this.maskedTextBoxSystemStartDate_TextChanged);
             // 
@@ -1333,6 +1337,7 @@ namespace SolarPowerManager
             this.dateTimePickerTrialFromDatePower.Location = new System.Drawing.Point(60, 44);
             this.dateTimePickerTrialFromDatePower.Name = "dateTimePickerTrialFromDatePower";
             this.dateTimePickerTrialFromDatePower.Size = new System.Drawing.Size(130, 19);
+            this.dateTimePickerTrialFromDatePower.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerTrialFromDatePower.TabIndex = 2;
             this.dateTimePickerTrialFromDatePower.ValueChanged += new System.EventHandler(this.dateTimePickerTrialFromDatePower_ValueChanged);
             // 
@@ -1349,6 +1354,7 @@ namespace SolarPowerManager
             this.dateTimePickerTrialToDatePower.Location = new System.Drawing.Point(220, 44);
             this.dateTimePickerTrialToDatePower.Name = "dateTimePickerTrialToDatePower";
             this.dateTimePickerTrialToDatePower.Size = new System.Drawing.Size(130, 19);
+            this.dateTimePickerTrialToDatePower.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerTrialToDatePower.TabIndex = 4;
             this.dateTimePickerTrialToDatePower.ValueChanged += new System.EventHandler(this.dateTimePickerTrialToDatePower_ValueChanged);
             // 
@@ -1424,6 +1430,7 @@ namespace SolarPowerManager
             this.dateTimePickerWeather.Location = new System.Drawing.Point(100, 84);
             this.dateTimePickerWeather.Name = "dateTimePickerWeather";
             this.dateTimePickerWeather.Size = new System.Drawing.Size(160, 19);
+            this.dateTimePickerWeather.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerWeather.TabIndex = 6;
             // 
             // buttonGetWeatherData
