@@ -164,7 +164,12 @@ namespace SolarPowerManager
                 if (c is VScrollBar)
                 {
                     mVScrollBar = (VScrollBar)c;
-                    mVScrollBar.VisibleChanged += new EventHandler(mVScrollBar_VisibleChanged);
+                    // Mono's grid hides the bar again after each Show, so keeping it shown would never
+                    // end there; it is kept shown on .NET only.
+                    if (Type.GetType("Mono.Runtime") == null)
+                    {
+                        mVScrollBar.VisibleChanged += new EventHandler(mVScrollBar_VisibleChanged);
+                    }
                 }
             }
         }

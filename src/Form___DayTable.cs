@@ -56,7 +56,11 @@ namespace SolarPowerManager {
 					continue;
 				}
 				this.mVScrollBar = (VScrollBar)control;
-				this.mVScrollBar.VisibleChanged += new EventHandler(this.mVScrollBar_VisibleChanged);
+				// Mono's grid hides the bar again after each Show, so keeping it shown would never
+				// end there; it is kept shown on .NET only.
+				if (Type.GetType("Mono.Runtime") == null) {
+					this.mVScrollBar.VisibleChanged += new EventHandler(this.mVScrollBar_VisibleChanged);
+				}
 			}
 		}
 

@@ -34,7 +34,12 @@ namespace SolarPowerManager
                 if (lControl is VScrollBar)
                 {
                     mVScrollBar = (VScrollBar)lControl;
-                    mVScrollBar.VisibleChanged += new EventHandler(mVScrollBar_VisibleChanged);
+                    // Mono's grid hides the bar again after each Show, so keeping it shown would never
+                    // end there; it is kept shown on .NET only.
+                    if (Type.GetType("Mono.Runtime") == null)
+                    {
+                        mVScrollBar.VisibleChanged += new EventHandler(mVScrollBar_VisibleChanged);
+                    }
                 }
             }
         }
