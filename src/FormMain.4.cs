@@ -436,7 +436,7 @@ namespace SolarPowerManager
 				Encoding dEncoding = Encoding.UTF8;
 				WebClient dWebClient = new WebClient();
 
-				string aURL = "http://www.data.jma.go.jp/obd/stats/etrn/view/hourly_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + dYYYY.ToString("0000") + "&month=" + dMM.ToString("00") + "&day=" + dDD.ToString("00");
+				string aURL = Properties.Settings.Default.WeatherSiteUrl + "view/hourly_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + dYYYY.ToString("0000") + "&month=" + dMM.ToString("00") + "&day=" + dDD.ToString("00");
 				byte[] aBuffer = dWebClient.DownloadData(aURL);
 				dData = dEncoding.GetString(aBuffer);
 				dWebClient.Dispose();
@@ -633,7 +633,7 @@ namespace SolarPowerManager
 				string dData="";
 				Encoding dEncoding = Encoding.UTF8;
 				WebClient dWebClient = new WebClient();
-				string aURL = "http://www.data.jma.go.jp/obd/stats/etrn/view/daily_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + dYYYY.ToString("0000") + "&month=" + dMM.ToString("00");
+				string aURL = Properties.Settings.Default.WeatherSiteUrl + "view/daily_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + dYYYY.ToString("0000") + "&month=" + dMM.ToString("00");
 				byte[] aBuffer = dWebClient.DownloadData(aURL);
 				dData = dEncoding.GetString(aBuffer);
 				dWebClient.Dispose();

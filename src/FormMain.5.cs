@@ -53,7 +53,7 @@ namespace SolarPowerManager
 				WebClient wc = new WebClient();
 				// aType selects the page variant: "a1" or "s1", as chosen in
 				// buttonGetWeatherData_Click.
-				string yearUrl = "http://www.data.jma.go.jp/obd/stats/etrn/view/monthly_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + year.ToString( "0000" );
+				string yearUrl = Properties.Settings.Default.WeatherSiteUrl + "view/monthly_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + year.ToString( "0000" );
 				byte[] bytes = wc.DownloadData( yearUrl );
 				rawHtml = e.GetString( bytes );
 				wc.Dispose();
@@ -200,7 +200,7 @@ namespace SolarPowerManager
 			// As in the monthly update, an empty weather table starts from the oldest year of the
 			// generation records.
 			if ( min == 0 )																{ min = GetOldest年間実績YYYY(); }
-			if ( min == 0 ) { string reason = "月間実績の電気データがありません。"; MessageBox.Show( reason, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning ); SetMessage( MessageStatus.Warning, reason ); return; }
+			if ( min == 0 ) { string reason = "年間実績の電気データがありません。"; MessageBox.Show( reason, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning ); SetMessage( MessageStatus.Warning, reason ); return; }
 
 			long max = GetLatest年間実績YYYY();
 			long year = min;
@@ -212,7 +212,7 @@ namespace SolarPowerManager
 			string rawHtml = "";
 			Encoding e = Encoding.UTF8;
 			WebClient wc = new WebClient();
-			string yearUrl = "http://www.data.jma.go.jp/obd/stats/etrn/view/annually_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo;
+			string yearUrl = Properties.Settings.Default.WeatherSiteUrl + "view/annually_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo;
 			byte[] bytes = wc.DownloadData( yearUrl );
 			rawHtml = e.GetString( bytes );
 			wc.Dispose();
@@ -280,15 +280,16 @@ namespace SolarPowerManager
 								float _precipitation = 0;
 								float _temperature = 0;
 								float _sunlight = 0;
+								// A row whose year cell cannot be parsed has no year to be
+								// stored under and is skipped, as are rows before the wanted year.
 								try {
 									_year_value = long.Parse( tdCollection[ _year ].InnerText );
-									// When the year cell cannot be parsed the row is not skipped
-									// and its values are stored under the current year.
-									if ( year > _year_value ) {
-										continue;
-									}
 								}
 								catch {
+									continue;
+								}
+								if ( year > _year_value ) {
+									continue;
 								}
 								try {
 									_precipitation = float.Parse( tdCollection[ precipitation ].InnerText.TrimEnd( ends ) );
@@ -305,9 +306,9 @@ namespace SolarPowerManager
 								}
 								catch {
 								}
-								// The key uses the year counter, not the year read from the row,
-								// so rows are written to consecutive years starting at min.
-								string key = " WHERE `年`=" + year;
+								// The key is the year read from the row, so a table that starts
+								// later than min still stores each year under its own year.
+								string key = " WHERE `年`=" + _year_value;
 								mCommand.CommandText =
 									"SELECT * FROM `気象年間実績`" + key;
 								SQLiteDataReader reader = mCommand.ExecuteReader();
@@ -325,14 +326,13 @@ namespace SolarPowerManager
 								else {
 									mCommand.CommandText =
 										"INSERT INTO `気象年間実績`(`年`,`降水量`,`気温`,`日照時間`)VALUES(" +
-										year + "," +
+										_year_value + "," +
 										_precipitation + "," +
 										_temperature + "," +
 										_sunlight + ")";
 									mCommand.ExecuteNonQuery();
 								}
-								year++;
-								if ( year > max ) {
+								if ( _year_value >= max ) {
 									break;
 								}
 							}
@@ -352,11 +352,13 @@ namespace SolarPowerManager
 			// An empty first entry lets the station be left unselected.
 			comboBox気象_地点.Items.Add( "" );
 			if ( comboBox気象_都道府県.Text.Length > 0 ) {
+				// GetPrecNo runs its own query on the same command, so it is called first.
+				string precNo = GetPrecNo( comboBox気象_都道府県.Text );
 				mJapanPrecBlockCommand.CommandText = "SELECT `名前` FROM `地点` WHERE `都道府県ID`=@precNo ORDER BY `ID` ASC";
 				mJapanPrecBlockCommand.Parameters.Clear();
 				// The prefecture number is passed as a parameter instead of being pasted into the
 				// SQL text.
-				mJapanPrecBlockCommand.Parameters.AddWithValue( "@precNo", GetPrecNo( comboBox気象_都道府県.Text ) );
+				mJapanPrecBlockCommand.Parameters.AddWithValue( "@precNo", precNo );
 				SQLiteDataReader reader = mJapanPrecBlockCommand.ExecuteReader();
 				while ( reader.Read() ) {
 					if ( !reader.IsDBNull( 0 ) ) {
@@ -384,7 +386,7 @@ namespace SolarPowerManager
 
 		private void labelLinkWeather_Click( object sender, EventArgs e )
 		{
-			string baseUrl = "http://www.data.jma.go.jp/obd/stats/etrn/";
+			string baseUrl = Properties.Settings.Default.WeatherSiteUrl;
 			// Opens the top page, the prefecture page or the station page depending on which
 			// selections are filled; a station without a prefecture opens nothing.
 			if ( comboBox気象_地点.Text.Length == 0 && comboBox気象_都道府県.Text.Length == 0 ) {

@@ -13,5 +13,14 @@ namespace SolarPowerManager.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.data.jma.go.jp/obd/stats/etrn/")]
+        public string WeatherSiteUrl {
+            get {
+                return ((string)(this["WeatherSiteUrl"]));
+            }
+        }
     }
 }
