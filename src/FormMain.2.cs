@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.XPath;
-using System.Reflection;
 
 using System.Data.SQLite;
 
