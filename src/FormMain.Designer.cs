@@ -1212,7 +1212,7 @@ namespace SolarPowerManager
             // 
             this.labelTrialTargetValueBuy.Location = new System.Drawing.Point(370, 47);
             this.labelTrialTargetValueBuy.Name = "labelTrialTargetValueBuy";
-            this.labelTrialTargetValueBuy.Text = "挑戦電力量(kWh)";
+            this.labelTrialTargetValueBuy.Text = "挑戦電力量(Wh)";
             this.labelTrialTargetValueBuy.AutoSize = true;
             this.labelTrialTargetValueBuy.TabIndex = 5;
             // 
@@ -1287,7 +1287,7 @@ namespace SolarPowerManager
             // 
             this.labelTrialTargetValueUse.Location = new System.Drawing.Point(370, 47);
             this.labelTrialTargetValueUse.Name = "labelTrialTargetValueUse";
-            this.labelTrialTargetValueUse.Text = "挑戦電力量(kWh)";
+            this.labelTrialTargetValueUse.Text = "挑戦電力量(Wh)";
             this.labelTrialTargetValueUse.AutoSize = true;
             this.labelTrialTargetValueUse.TabIndex = 5;
             // 
@@ -1362,7 +1362,7 @@ namespace SolarPowerManager
             // 
             this.labelTrialTargetValuePower.Location = new System.Drawing.Point(370, 47);
             this.labelTrialTargetValuePower.Name = "labelTrialTargetValuePower";
-            this.labelTrialTargetValuePower.Text = "挑戦電力量(kWh)";
+            this.labelTrialTargetValuePower.Text = "挑戦電力量(Wh)";
             this.labelTrialTargetValuePower.AutoSize = true;
             this.labelTrialTargetValuePower.TabIndex = 5;
             // 
