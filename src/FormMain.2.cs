@@ -497,7 +497,7 @@ namespace SolarPowerManager
         private long GetOldest日間実績YYYYMMDD()
         {
             // 一番古い日付を取得
-            mCommand.CommandText = "SELECT `年月`,`日` FROM `日間実績` ORDER BY `年月` ASC";
+            mCommand.CommandText = "SELECT `年月`,`日` FROM `日間実績` ORDER BY `年月` ASC,`日` ASC";
             SQLiteDataReader dr = mCommand.ExecuteReader();
 
             long YYYYMM = 0;
@@ -537,7 +537,7 @@ namespace SolarPowerManager
         private long GetOldest月間実績YYYYMM()
         {
             // 一番古い日付を取得
-            mCommand.CommandText = "SELECT `年`,`月` FROM `月間実績` ORDER BY `年` ASC";
+            mCommand.CommandText = "SELECT `年`,`月` FROM `月間実績` ORDER BY `年` ASC,`月` ASC";
             SQLiteDataReader dr = mCommand.ExecuteReader();
 
             long YYYYMM = 0;
@@ -601,7 +601,7 @@ namespace SolarPowerManager
         private long GetLatest日間実績YYYYMMDD()
         {
             // 最新日付を取得
-            mCommand.CommandText = "SELECT `年月`,`日` FROM `日間実績` ORDER BY `年月` DESC";
+            mCommand.CommandText = "SELECT `年月`,`日` FROM `日間実績` ORDER BY `年月` DESC,`日` DESC";
             SQLiteDataReader dr = mCommand.ExecuteReader();
 
             long YYYYMM = 0;
@@ -639,7 +639,7 @@ namespace SolarPowerManager
         private long GetLatest月間実績YYYYMM()
         {
             // 最新日付を取得
-            mCommand.CommandText = "SELECT `年`,`月` FROM `月間実績` ORDER BY `年` DESC";
+            mCommand.CommandText = "SELECT `年`,`月` FROM `月間実績` ORDER BY `年` DESC,`月` DESC";
             SQLiteDataReader dr = mCommand.ExecuteReader();
 
             long YYYY = 0;

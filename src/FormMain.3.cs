@@ -978,8 +978,9 @@ namespace SolarPowerManager
 		private void ToolStripMenuItemバージョン情報_Click(object sender, EventArgs e)
 		{
 
-			AboutBox lAboutBox = new AboutBox();
-			lAboutBox.ShowDialog();
+			using (AboutBox lAboutBox = new AboutBox()) {
+				lAboutBox.ShowDialog();
+			}
 
 		}
 

@@ -850,7 +850,7 @@ namespace SolarPowerManager
 				// 受信バッファのバイト数を取得
 				int wBytesToRead = serialPort1.BytesToRead;
 				
-				char[] readchar = new char[wBytesToRead];
+				char[] readchar = new char[Math.Max(wBytesToRead, 1)];
 				
 				int j;
 				do
