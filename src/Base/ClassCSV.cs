@@ -72,11 +72,17 @@ namespace SolarPowerManager.Base
       parser.SetDelimiters(new string[] { mDelimiter });
       parser.HasFieldsEnclosedInQuotes = mHasFieldsEnclosedInQuotes;
       parser.TrimWhiteSpace = mTrimWhiteSpace;
-      while (!parser.EndOfData)
+      try
       {
-        mLines.Add(parser.ReadFields());
+        while (!parser.EndOfData)
+        {
+          mLines.Add(parser.ReadFields());
+        }
       }
-      parser.Close();
+      finally
+      {
+        parser.Close();
+      }
     }
 
     /// <summary>
@@ -115,8 +121,9 @@ namespace SolarPowerManager.Base
         {
         }
       }
-      // The text is encoded with the same encoding name that LoadStream decodes with, so the
-      // characters read back match the input.
+      // LoadStream decodes with the encoding name, so it is set to the one used here, fallback
+      // included, and the characters read back match the input.
+      mEncoding = enc.WebName;
       Byte[] encodedBytes = enc.GetBytes(aText);
       MemoryStream ms = new MemoryStream(encodedBytes);
       LoadStream(ms);

@@ -72,14 +72,42 @@ namespace SolarPowerManager.Base
                 lReader = new XmlTextReader(aSrcXMLFilePath);
 
                 //スキーマ推定
+                // The root element's namespace is read first; inference starts from that element.
+                lReader.MoveToContent();
+                String lRootNamespace = lReader.NamespaceURI;
                 lSchemaSet = lInfer.InferSchema(lReader);
 
                 lWriter = XmlWriter.Create(aDstSchemaFilePath);
-                // Inference can yield several schemas, one per target namespace. All of them are
-                // written one after another to the same writer.
+                // Inference can yield several schemas, one per target namespace, in no set order,
+                // and a schema file holds one. The root element's goes to aDstSchemaFilePath,
+                // each other one to a file beside it numbered by its place in the set
+                // (name.1.xsd, ...), and the imports name those files.
+                List<String> lNamespaces = new List<String>();
+                List<String> lFileNames = new List<String>();
                 foreach (XmlSchema Schema in lSchemaSet.Schemas())
                 {
-                    Schema.Write(lWriter);
+                    lFileNames.Add(((Schema.TargetNamespace ?? "") == lRootNamespace) ? aDstSchemaFilePath : Path.ChangeExtension(aDstSchemaFilePath, lNamespaces.Count + ".xsd"));
+                    lNamespaces.Add(Schema.TargetNamespace);
+                }
+                foreach (XmlSchema Schema in lSchemaSet.Schemas())
+                {
+                    // Inference puts only imports into a schema's includes.
+                    foreach (XmlSchemaImport lImport in Schema.Includes)
+                    {
+                        lImport.SchemaLocation = Path.GetFileName(lFileNames[lNamespaces.IndexOf(lImport.Namespace)]);
+                    }
+                    String lFileName = lFileNames[lNamespaces.IndexOf(Schema.TargetNamespace)];
+                    if (lFileName == aDstSchemaFilePath)
+                    {
+                        Schema.Write(lWriter);
+                    }
+                    else
+                    {
+                        using (XmlWriter lSubWriter = XmlWriter.Create(lFileName))
+                        {
+                            Schema.Write(lSubWriter);
+                        }
+                    }
                 }
 
                 // 後始末
@@ -151,25 +179,23 @@ namespace SolarPowerManager.Base
         //スキーマ付きでXMLファイルを読み込む
         public void LoadFile(String aXMLFilePath, String aSchemaFilePath)
         {
-            // The document is loaded without validation first, then its serialized text is read
-            // again through a validating reader. Schema errors therefore throw only after
-            // mDocument has already been replaced.
-            mDocument.Load(aXMLFilePath);
-
+            // The file is read through a validating reader first and loaded only after it passed,
+            // so a schema error leaves the document and file name of the last load in place.
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.ValidationType = ValidationType.Schema;
             settings.Schemas.Add(null, aSchemaFilePath);
 
             // Without a ValidationEventHandler, a schema violation is raised as
-            // XmlSchemaValidationException from Read, which aborts the load before the file name
-            // and navigator are updated.
-            using (XmlReader reader = XmlReader.Create(new StringReader(mDocument.OuterXml), settings))
+            // XmlSchemaValidationException from Read, which aborts the load before the document,
+            // file name and navigator are updated.
+            using (XmlReader reader = XmlReader.Create(aXMLFilePath, settings))
             {
                 while (reader.Read())
                 {
                 }
             }
 
+            mDocument.Load(aXMLFilePath);
             mFileName = aXMLFilePath;
             mPathNavifator = mDocument.CreateNavigator();
         }
@@ -1371,14 +1397,14 @@ namespace SolarPowerManager.Base
             {
                 if (aValue == true)
                 {
-                    // XPathNavigator.SetValue replaces the node's content. Unlike the XmlNode
-                    // overloads, these navigator setters do not set mUpdated.
+                    // XPathNavigator.SetValue replaces the node's content.
                     lIterator.Current.SetValue("true");
                 }
                 else
                 {
                     lIterator.Current.SetValue("false");
                 }
+                mUpdated = true;
             }
         }
 
@@ -1465,6 +1491,7 @@ namespace SolarPowerManager.Base
             if (lIterator.MoveNext())
             {
                 lIterator.Current.SetValue(aValue.ToString());
+                mUpdated = true;
             }
         }
 
@@ -1558,6 +1585,7 @@ namespace SolarPowerManager.Base
                 }
 
                 lIterator.Current.SetValue(lStr);
+                mUpdated = true;
             }
         }
 
@@ -1582,6 +1610,7 @@ namespace SolarPowerManager.Base
                 // float.ToString uses the current culture, and its text must parse back under the
                 // same culture through GetSelectValueFloat.
                 lIterator.Current.SetValue(aValue.ToString());
+                mUpdated = true;
             }
         }
 
@@ -1673,6 +1702,7 @@ namespace SolarPowerManager.Base
                 }
 
                 lIterator.Current.SetValue(lStr);
+                mUpdated = true;
             }
         }
 
@@ -1823,7 +1853,8 @@ namespace SolarPowerManager.Base
                 case XmlNodeType.Element:
                     {
                         XmlElement lNode = (XmlElement)aNode;
-                        lReturnNode = (XmlElement)lNode.ParentNode;
+                        // The root element's parent is the document, which gives null.
+                        lReturnNode = lNode.ParentNode as XmlElement;
                     }
                     break;
                 case XmlNodeType.Attribute:
@@ -1874,9 +1905,8 @@ namespace SolarPowerManager.Base
                 case XmlNodeType.Attribute:
                     {
                         XmlAttribute lNode = (XmlAttribute)lSelNode;
-                        // The attribute's ParentNode is always null in System.Xml, so lReturnNode
-                        // is null here and the Remove call on it throws.
-                        lReturnNode = (XmlElement)lNode.ParentNode;
+                        // An attribute's ParentNode is always null; its element is OwnerElement.
+                        lReturnNode = lNode.OwnerElement;
                         lReturnNode.Attributes.Remove(lNode);
                     }
                     break;
@@ -1945,7 +1975,7 @@ namespace SolarPowerManager.Base
                     aXPath = "/@" + aNode.Name;
                     break;
                 case XmlNodeType.Text:
-                    aXPath = "/Text()";
+                    aXPath = "/text()";
                     break;
                 case XmlNodeType.Element:
                     // No positional index is added, so among same-named siblings the path matches
@@ -1954,9 +1984,10 @@ namespace SolarPowerManager.Base
                     break;
             }
             // The document node has no parent and adds no segment. The result for an element is
-            // "/Root/Child".
-            if (aNode.ParentNode == null) return (aXPath);
-            aXPath = GetXPath(aNode.ParentNode, aXPath);
+            // "/Root/Child". An attribute has no ParentNode; the path goes on from its element.
+            XmlNode lParent = (aNode.NodeType == XmlNodeType.Attribute) ? ((XmlAttribute)aNode).OwnerElement : aNode.ParentNode;
+            if (lParent == null) return (aXPath);
+            aXPath = GetXPath(lParent, aXPath);
             return (aXPath);
         }
 
@@ -2007,6 +2038,9 @@ namespace SolarPowerManager.Base
                     }
                     // Only the last segment receives the value, and only that one may be an
                     // attribute ("@name"). Intermediate segments are always created as elements.
+                    // A prefixed element name takes the namespace the manager gives its prefix, as
+                    // the queries do.
+                    String lNamespace = (mManager == null || lNodeName.IndexOf(':') < 0) ? "" : mManager.LookupNamespace(lNodeName.Substring(0, lNodeName.IndexOf(':')));
                     if (i == lPathNodes.Length - 1)
                     {
                         XmlText lText;
@@ -2023,7 +2057,7 @@ namespace SolarPowerManager.Base
                         }
                         else
                         {
-                            XmlElement lElem = mDocument.CreateElement(lNodeName);
+                            XmlElement lElem = mDocument.CreateElement(lNodeName, lNamespace);
                             lElem.AppendChild(lText);
                             lParentNode.AppendChild(lElem);
                         }
@@ -2035,12 +2069,19 @@ namespace SolarPowerManager.Base
                     else
                     {
                         //要素の場合
-                        XmlElement lElem = mDocument.CreateElement(lNodeName);
+                        XmlElement lElem = mDocument.CreateElement(lNodeName, lNamespace);
                         lParentNode.AppendChild(lElem);
                     }
 
                     //再度最新の文書でノードを取得する
-                    lIterator = mPathNavifator.Select(lSelectPath);
+                    if (mManager == null)
+                    {
+                        lIterator = mPathNavifator.Select(lSelectPath);
+                    }
+                    else
+                    {
+                        lIterator = mPathNavifator.Select(lSelectPath, mManager);
+                    }
                     lIterator.MoveNext();
                 }
 
@@ -2079,10 +2120,11 @@ namespace SolarPowerManager.Base
                 return;
             }
 
-            // The node is removed while ChildNodes is being enumerated, so the live list shifts
-            // under the iterator. Adjacent text nodes can be skipped, or the enumerator can fail.
-            foreach (XmlNode lNode in aElementNode.ChildNodes)
+            // The children are walked from the last by index, so a removal moves no node still to
+            // be seen.
+            for (int i = aElementNode.ChildNodes.Count - 1; i >= 0; i--)
             {
+                XmlNode lNode = aElementNode.ChildNodes[i];
                 if (lNode.NodeType == XmlNodeType.Text)
                 {
                     aElementNode.RemoveChild(lNode);
@@ -2341,10 +2383,10 @@ namespace SolarPowerManager.Base
             {
                 if (aDepth == 0)
                 {
-                    // At depth zero, any existing e/@n under the document node means a different
-                    // root name is already recorded. Only one root entry is allowed, so the merge
-                    // stops here and the caller gets the message.
-                    if (aStrucXML.GetSelectNode("e/@n") != null)
+                    // At depth zero, any existing e/@n under the structure element means a
+                    // different root name is already recorded. Only one root entry is allowed, so
+                    // the merge stops here and the caller gets the message.
+                    if (aStrucXML.GetSelectNode(aStrucElement, "e/@n") != null)
                     {
                         aErrorMessage = "ルートエレメント名が異なっていますので、取り込むことができません。";
                         return (false);
