@@ -41,9 +41,8 @@ namespace SolarPowerManager
 		/// <returns>最大年月日</returns>
 		public static long GetMax気象日間実績YYYYMMDD()
 		{
-			// Rows are ordered by year-month only, so the day read is whichever row comes first
-			// within the latest month, not always the highest day.
-			mCommand.CommandText = "SELECT `年月`,`日` FROM `気象日間実績` ORDER BY `年月` DESC";
+			// The first row is the latest month with its highest day.
+			mCommand.CommandText = "SELECT `年月`,MAX(`日`) FROM `気象日間実績` GROUP BY `年月` ORDER BY `年月` DESC";
 			
 			SQLiteDataReader aReader = mCommand.ExecuteReader();
 
@@ -78,9 +77,8 @@ namespace SolarPowerManager
 		/// <returns>最大年月</returns>
 		public static long GetMax気象月間実績YYYYMM()
 		{
-			// Rows are ordered by year only, so the month read is whichever row comes first within
-			// the latest year.
-			mCommand.CommandText = "SELECT `年`,`月` FROM `気象月間実績` ORDER BY `年` DESC";
+			// The first row is the latest year with its highest month.
+			mCommand.CommandText = "SELECT `年`,MAX(`月`) FROM `気象月間実績` GROUP BY `年` ORDER BY `年` DESC";
 			
 			SQLiteDataReader aReader = mCommand.ExecuteReader();
 
@@ -437,9 +435,17 @@ namespace SolarPowerManager
 				WebClient dWebClient = new WebClient();
 
 				string aURL = Properties.Settings.Default.WeatherSiteUrl + "view/hourly_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + dYYYY.ToString("0000") + "&month=" + dMM.ToString("00") + "&day=" + dDD.ToString("00");
-				byte[] aBuffer = dWebClient.DownloadData(aURL);
+				byte[] aBuffer;
+				try {
+					aBuffer = dWebClient.DownloadData(aURL);
+				} catch (WebException e) {
+					// A failed download is reported and ends this step, like a database error.
+					SetMessage(MessageStatus.Error, e.Message);
+					return;
+				} finally {
+					dWebClient.Dispose();
+				}
 				dData = dEncoding.GetString(aBuffer);
-				dWebClient.Dispose();
 				
 				// Documentオブジェクトを作成
 				WebBrowser aWebBrowser = new WebBrowser();
@@ -580,11 +586,11 @@ namespace SolarPowerManager
 										mCommand.Parameters.Clear();
 									}
 								}
-								aWebBrowser.Dispose();
 							}
 						}
 					}
 				}
+				aWebBrowser.Dispose();
 			}
 		}
 		// --------------------------------------------------------------------------------
@@ -634,9 +640,16 @@ namespace SolarPowerManager
 				Encoding dEncoding = Encoding.UTF8;
 				WebClient dWebClient = new WebClient();
 				string aURL = Properties.Settings.Default.WeatherSiteUrl + "view/daily_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + dYYYY.ToString("0000") + "&month=" + dMM.ToString("00");
-				byte[] aBuffer = dWebClient.DownloadData(aURL);
+				byte[] aBuffer;
+				try {
+					aBuffer = dWebClient.DownloadData(aURL);
+				} catch (WebException e) {
+					SetMessage(MessageStatus.Error, e.Message);
+					return;
+				} finally {
+					dWebClient.Dispose();
+				}
 				dData = dEncoding.GetString(aBuffer);
-				dWebClient.Dispose();
 				
 				// Documentオブジェクトを作成
 				WebBrowser aWebBrowser = new WebBrowser();
@@ -662,6 +675,7 @@ namespace SolarPowerManager
 				// Returning here ends the daily update for every remaining month, not only the
 				// current one.
 				if (aElement == null) {
+					aWebBrowser.Dispose();
 					return;
 				}
 				
@@ -670,12 +684,14 @@ namespace SolarPowerManager
 				// A month page needs more than 28 rows to be used, counting header rows; a shorter
 				// table ends the whole daily update, not just this month.
 				if (aElementTRs.Count <= 28) {
+					aWebBrowser.Dispose();
 					return;
 				}
 				
 				// 降水量、気温、日照時間、のカラムのインデックスを取得
 				HtmlElementCollection aElement1TRs = aElementTRs[0].GetElementsByTagName("TH");
 				if (aElement1TRs.Count < 2) {
+					aWebBrowser.Dispose();
 					return;
 				}
 				
@@ -765,9 +781,8 @@ namespace SolarPowerManager
 							}
 							mCommand.Parameters.Clear();
 							
-							// The date only advances when a day row is stored. If no row in this
-							// month's table has the expected cell count, dYYYYMMDD stays the same
-							// and the same month is fetched again on the next pass.
+							// The date only advances when a day row is stored. A month whose
+							// rows are not all stored is passed over after this loop.
 							dYYYYMMDD = AddDays(dYYYYMMDD, 1);
 							// Stops partway through the month so that days after yesterday are not
 							// stored, even when the page lists them.
@@ -776,7 +791,13 @@ namespace SolarPowerManager
 							}
 						}
 					}
-					aWebBrowser.Dispose();
+				}
+				aWebBrowser.Dispose();
+				// When the rest of the month could not be stored (a missing column or rows that
+				// do not line up), the update goes on with the next month instead of fetching
+				// this one again.
+				if (dYYYYMMDD / 100 == dYYYYMM) {
+					dYYYYMMDD = AddMonths(dYYYYMM, 1) * 100 + 1;
 				}
 			}
 		}

@@ -54,9 +54,19 @@ namespace SolarPowerManager
 				// aType selects the page variant: "a1" or "s1", as chosen in
 				// buttonGetWeatherData_Click.
 				string yearUrl = Properties.Settings.Default.WeatherSiteUrl + "view/monthly_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + year.ToString( "0000" );
-				byte[] bytes = wc.DownloadData( yearUrl );
+				byte[] bytes;
+				try {
+					bytes = wc.DownloadData( yearUrl );
+				}
+				catch ( WebException ex ) {
+					// A failed download is reported and ends this step, like a database error.
+					SetMessage( MessageStatus.Error, ex.Message );
+					return;
+				}
+				finally {
+					wc.Dispose();
+				}
 				rawHtml = e.GetString( bytes );
-				wc.Dispose();
 
 				WebBrowser wb = new WebBrowser();
 				wb.ScriptErrorsSuppressed = true;
@@ -77,15 +87,18 @@ namespace SolarPowerManager
 					}
 				}
 				if ( table == null ) {
+					wb.Dispose();
 					return;
 				}
 
 				HtmlElementCollection trCollection = table.GetElementsByTagName( "TR" );
 				if ( trCollection.Count <= 12 ) {
+					wb.Dispose();
 					return;
 				}
 				HtmlElementCollection thCollection = trCollection[ 0 ].GetElementsByTagName( "TH" );
 				if ( thCollection.Count < 2 ) {
+					wb.Dispose();
 					return;
 				}
 				// The first header's rowspan gives the number of header rows above the first data
@@ -170,9 +183,8 @@ namespace SolarPowerManager
 									_sunlight + ")";
 								mCommand.ExecuteNonQuery();
 							}
-							// day advances only after a data row is stored, so a page without the
-							// expected rows leaves day unchanged for the next pass of the while
-							// loop.
+							// day advances only after a data row is stored; a year whose rows are
+							// not all stored is passed over after this loop.
 							day = this.AddMonths( day, 1 );
 							// Stops at the last month wanted, which may fall partway through the
 							// year's table.
@@ -181,9 +193,15 @@ namespace SolarPowerManager
 							}
 						}
 					}
+					// Rows that do not line up leave the rest of the year unstored; the update
+					// goes on with the next year instead of fetching this one again.
+					if ( day / 100 == year ) {
+						day = ( year + 1 ) * 100 + 1;
+					}
 					wb.Dispose();
 				}
 				else {
+					wb.Dispose();
 					return;
 				}
 			}
@@ -213,9 +231,18 @@ namespace SolarPowerManager
 			Encoding e = Encoding.UTF8;
 			WebClient wc = new WebClient();
 			string yearUrl = Properties.Settings.Default.WeatherSiteUrl + "view/annually_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo;
-			byte[] bytes = wc.DownloadData( yearUrl );
+			byte[] bytes;
+			try {
+				bytes = wc.DownloadData( yearUrl );
+			}
+			catch ( WebException ex ) {
+				SetMessage( MessageStatus.Error, ex.Message );
+				return;
+			}
+			finally {
+				wc.Dispose();
+			}
 			rawHtml = e.GetString( bytes );
-			wc.Dispose();
 
 			WebBrowser wb = new WebBrowser();
 			wb.ScriptErrorsSuppressed = true;
@@ -232,6 +259,7 @@ namespace SolarPowerManager
 				}
 			}
 			if ( table == null ) {
+				wb.Dispose();
 				return;
 			}
 
@@ -264,7 +292,7 @@ namespace SolarPowerManager
 					// All four columns must be found; a page lacking the sunshine column stores
 					// nothing.
 					if ( _year != -1 && precipitation != -1 && temperature != -1 ) {
-						if ( sunlight == -1 ) { return; }
+						if ( sunlight == -1 ) { wb.Dispose(); return; }
 						// Every row of the yearly table is visited; rows for years before the
 						// wanted year are skipped by the check below.
 						for ( int row = baseRow; row < trCollection.Count; row++ ) {
@@ -337,10 +365,10 @@ namespace SolarPowerManager
 								}
 							}
 						}
-						wb.Dispose();
 					}
 				}
 			}
+			wb.Dispose();
 		}
 
 		#endregion

@@ -31,10 +31,7 @@ namespace SolarPowerManager.Tests
 		{
 			string file = Path.Combine(TestApp.Dir, "observations.csv");
 			File.WriteAllText(file, aObservations);
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
+			int port = FreePort();
 			string script = Path.GetFullPath(Path.Combine(TestApp.Dir, "..", "..", "..", "stubs", "jma_site.py"));
 			Process site = Process.Start(new ProcessStartInfo("timeout", "300 python3 \"" + script + "\" " + port + " \"" + file + "\"") { UseShellExecute = false });
 			try {
@@ -42,14 +39,58 @@ namespace SolarPowerManager.Tests
 					try { new TcpClient("127.0.0.1", port).Close(); break; }
 					catch (SocketException) { if (i == 100) { throw; } Thread.Sleep(100); }
 				}
-				Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
-				ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FormMain).Assembly.GetType("SolarPowerManager.Properties.Settings").GetProperty("Default").GetValue(null, null);
-				settings["WeatherSiteUrl"] = "http://127.0.0.1:" + port + "/";
+				UseSite(port);
 				aBody();
 			} finally {
 				Process.Start("kill", site.Id.ToString()).WaitForExit();
 				site.WaitForExit();
 			}
+		}
+
+		static int FreePort()
+		{
+			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
+		}
+
+		static void UseSite(int aPort)
+		{
+			Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
+			ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FormMain).Assembly.GetType("SolarPowerManager.Properties.Settings").GetProperty("Default").GetValue(null, null);
+			settings["WeatherSiteUrl"] = "http://127.0.0.1:" + aPort + "/";
+		}
+
+		/// <summary>
+		/// Runs aBody against a site that answers every page with aHtml, for the first aCount
+		/// requests only; later ones find nothing listening, so a run that keeps fetching ends.
+		/// </summary>
+		static void Serving(string aHtml, int aCount, Action aBody)
+		{
+			int port = FreePort();
+			HttpListener listener = new HttpListener();
+			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+			listener.Start();
+			Thread thread = new Thread(() => {
+				try {
+					for (int i = 0; i < aCount; i++) {
+						HttpListenerResponse response = listener.GetContext().Response;
+						byte[] body = Encoding.UTF8.GetBytes(aHtml);
+						response.ContentLength64 = body.Length;
+						response.OutputStream.Write(body, 0, body.Length);
+						response.Close();
+					}
+					listener.Close();
+				} catch (Exception) {
+					// Abort below ends a wait for a request that never came.
+				}
+			});
+			thread.IsBackground = true;
+			thread.Start();
+			UseSite(port);
+			try { aBody(); } finally { listener.Abort(); thread.Join(); }
 		}
 
 		/// <summary>
@@ -171,6 +212,48 @@ namespace SolarPowerManager.Tests
 				TestApp.Answering(DialogResult.OK, () => TestApp.Click(main, "ToolStripMenuItem気象データ取得"));
 				Assert.Equal("2013:6.0,2014:12.0", TestApp.Scalar(main, "SELECT group_concat(`年` || ':' || `日照時間`) FROM (SELECT * FROM `気象年間実績` ORDER BY `年`)"));
 			}));
+		}
+
+		[Fact]
+		public void UnreachableSiteIsReportedAndTheCursorComesBack()
+		{
+			TestApp.Run(() => {
+				FormMain main = TestApp.Start();
+				InsertPower(main);
+				Choose(main, "東京都", "東京");
+				foreach (string name in new[] { "ToolStripMenuItem気象データ取得", "buttonGetWeatherData" }) {
+					UseSite(FreePort());
+					TestApp.Click(main, name);
+					Assert.NotEqual("気象データを取得しました。", Message(main));
+					Assert.Equal(System.Drawing.Color.Red, TestApp.Get<System.Windows.Forms.Label>(main, "labelMessage").ForeColor);
+					Assert.Equal(Cursors.Default, main.Cursor);
+				}
+			});
+		}
+
+		/// <summary>
+		/// Pages whose rows cannot be stored: rows a cell short of the headers (daily and monthly
+		/// pages), and no sunshine column (daily page). The update must go past them, not fetch them
+		/// again and again; after 100 pages the site is gone and the run reports an error.
+		/// </summary>
+		[Theory]
+		[InlineData("<th>降水量</th><th>気温</th><th>日照時間</th><th>風速</th>")]
+		[InlineData("<th>降水量</th><th>気温</th><th>風速</th>")]
+		public void UpdateGoesPastRowsItCannotStore(string aHeaders)
+		{
+			StringBuilder html = new StringBuilder("<html><body><table class=\"data2_s\"><tr><th rowspan=\"1\">日</th>" + aHeaders + "</tr>");
+			for (int day = 1; day <= 31; day++) {
+				html.Append("<tr><td>" + day + "</td><td>1.0</td><td>2.0</td><td>3.0</td></tr>");
+			}
+			html.Append("</table></body></html>");
+			TestApp.Run(() => {
+				FormMain main = TestApp.Start();
+				InsertPower(main);
+				Choose(main, "東京都", "東京");
+
+				Serving(html.ToString(), 100, () => TestApp.Click(main, "ToolStripMenuItem気象データ取得"));
+				Assert.Equal("気象データを取得しました。", Message(main));
+			});
 		}
 
 		[Fact]
