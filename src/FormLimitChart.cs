@@ -72,7 +72,7 @@ namespace SolarPowerManager
 
             cmd =
                 "SELECT * FROM `日間実績` WHERE `年月`=" +
-                mYYYYMM + PredLineText;
+                mYYYYMM + PredLineText + " ORDER BY `日`";
             mCommand.CommandText = cmd;
             SQLiteDataReader reader = mCommand.ExecuteReader();
             int tMinDay = 31;
@@ -87,7 +87,7 @@ namespace SolarPowerManager
                 }
 
                 // Values are stored in Wh and shown in kWh. The totals accumulate in read order,
-                // so the running sum assumes rows come back in day order.
+                // which the query makes day order.
                 tSumPred += (long)reader["買電電力量"] / 1000.0;
                 tSumPower += (long)reader["消費電力量"] / 1000.0;
 
@@ -257,6 +257,7 @@ namespace SolarPowerManager
             // closed.
             mFormMain.mFormLimitChart = null;
             mFormMain.SetWindows();
+            mCommand.Dispose();
         }
     }
 }

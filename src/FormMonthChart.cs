@@ -98,13 +98,20 @@ namespace SolarPowerManager
                 PointPairList lList日照 = new PointPairList();
                 mCommand.CommandText = "SELECT `日`,`日照時間` FROM `気象日間実績` WHERE `年月`=" + mYYYYMM;
                 SQLiteDataReader lReader = mCommand.ExecuteReader();
-                while (lReader.Read())
+                try
                 {
-                    // Sunshine hours are plotted on the right-hand Y2 axis.
-                    lList日照.Add((long)lReader["日"], (double)lReader["日照時間"]);
+                    while (lReader.Read())
+                    {
+                        // Sunshine hours are plotted on the right-hand Y2 axis.
+                        lList日照.Add((long)lReader["日"], (double)lReader["日照時間"]);
+                    }
                 }
-                lReader.Close();
-                lReader.Dispose();
+                finally
+                {
+                    // Closed even when a cast throws, so the shared command can run its next query.
+                    lReader.Close();
+                    lReader.Dispose();
+                }
                 LineItem lCurve = lGraphPane.AddCurve("日照時間", lList日照, Color.Orange, SymbolType.Circle);
                 lCurve.IsY2Axis = true;
                 lCurve.Line.Width = 1.5f;

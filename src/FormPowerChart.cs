@@ -60,9 +60,8 @@ namespace SolarPowerManager
                 SQL = " AND (`年月`*100+`日`)<=CAST(@YYYYMMDD AS INTEGER)";
                 mCommand.Parameters.AddWithValue("@YYYYMMDD", YYYYMMDD);
             }
-            // Rows are read in whatever order SQLite returns them; the running sums assume they
-            // come in day order.
-            mCommand.CommandText = "SELECT * FROM `日間実績` WHERE `年月`=" + mYYYYMM.ToString() + SQL;
+            // Rows are read in day order, so the running sums add up day by day.
+            mCommand.CommandText = "SELECT * FROM `日間実績` WHERE `年月`=" + mYYYYMM.ToString() + SQL + " ORDER BY `日`";
             SQLiteDataReader dr = mCommand.ExecuteReader();
             int From = 31;
             double dPower = 0.0;
@@ -190,6 +189,7 @@ namespace SolarPowerManager
             // Clears the main form's reference so it can tell that this chart window has closed.
             mFormMain.mFormPowerChart = null;
             mFormMain.SetWindows();
+            mCommand.Dispose();
         }
         private void FormPowerChart_Shown(object sender, EventArgs e)
         {

@@ -64,7 +64,7 @@ namespace SolarPowerManager
                 mFromDate.Year.ToString("0000") + mFromDate.Month.ToString("00") + mFromDate.Day.ToString("00") +
                 " AND (`年月`*100 + `日`)<=" +
                 mToDate.Year.ToString("0000") + mToDate.Month.ToString("00") + mToDate.Day.ToString("00") +
-                PredLineText;
+                PredLineText + " ORDER BY `年月`,`日`";
             mCommand.CommandText = cmd;
             SQLiteDataReader reader = mCommand.ExecuteReader();
             double fSum = 0;
@@ -80,8 +80,8 @@ namespace SolarPowerManager
                 dd = int.Parse(DD);
                 aDateTime = new DateTime(YYYY, MM, dd);
 
-                // Generation is stored in Wh. The running sum assumes rows are returned in date
-                // order.
+                // Generation is stored in Wh. The query returns the rows in date order, so the
+                // running sum adds up day by day.
                 fSum += (long)reader["発電電力量"] / 1000.0;
                 PredPairsIn.Add(aDateTime.ToOADate(), fSum);
             }

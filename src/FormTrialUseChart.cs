@@ -99,13 +99,12 @@ namespace SolarPowerManager
                                    "(`年月`*100+`日`)>=@FromYYYYMMDD" +
                                    " AND " +
                                    "(`年月`*100+`日`)<=@ToYYYYMMDD" +
-                                   "" + lWhere;
+                                   "" + lWhere + " ORDER BY `年月`,`日`";
             // 3 June 2024 becomes 20240603, the same form as `年月`*100+`日` in the query.
             mCommand.Parameters.AddWithValue("@FromYYYYMMDD", (long)(mFromDate.Year * 10000 + mFromDate.Month * 100 + mFromDate.Day));
             mCommand.Parameters.AddWithValue("@ToYYYYMMDD", (long)(mToDate.Year * 10000 + mToDate.Month * 100 + mToDate.Day));
             lReader = mCommand.ExecuteReader();
-            // Rows are summed in the order they are read, so the running total assumes the rows
-            // come back in date order.
+            // Rows are summed in the order they are read, which the query makes date order.
             while (lReader.Read()){
                 string lYYYYMM = lReader["年月"].ToString();
                 int lYYYY = int.Parse(lYYYYMM.Substring(0, 4));

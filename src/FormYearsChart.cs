@@ -71,37 +71,43 @@ namespace SolarPowerManager
             mCommand.CommandText = "SELECT * FROM `年間実績`";
 
             System.Data.SQLite.SQLiteDataReader lDataReader = mCommand.ExecuteReader();
-            while (lDataReader.Read())
+            try
             {
-                // The 年 column must come back as an Int64. Any other type makes the cast throw.
-                lX = (long)lDataReader["年"];
-                if (lX < lMinX)
+                while (lDataReader.Read())
                 {
-                    lMinX = lX;
-                }
-                if (lX > lMaxX)
-                {
-                    lMaxX = lX;
-                }
+                    // The 年 column must come back as an Int64. Any other type makes the cast throw.
+                    lX = (long)lDataReader["年"];
+                    if (lX < lMinX)
+                    {
+                        lMinX = lX;
+                    }
+                    if (lX > lMaxX)
+                    {
+                        lMaxX = lX;
+                    }
 
-                // Values are divided by 1000 to fit the kWh axis, e.g. 4520000 becomes 4520.
-                // Consumption and purchase are negated so they draw below zero.
-                list1.Add(lX, (long)lDataReader["発電電力量"] / 1000.0);
-                list2.Add(lX, -(long)lDataReader["消費電力量"] / 1000.0);
-                list3.Add(lX, (long)lDataReader["売電電力量"] / 1000.0);
-                list4.Add(lX, -(long)lDataReader["買電電力量"] / 1000.0);
-                ++lCount;
+                    // Values are divided by 1000 to fit the kWh axis, e.g. 4520000 becomes 4520.
+                    // Consumption and purchase are negated so they draw below zero.
+                    list1.Add(lX, (long)lDataReader["発電電力量"] / 1000.0);
+                    list2.Add(lX, -(long)lDataReader["消費電力量"] / 1000.0);
+                    list3.Add(lX, (long)lDataReader["売電電力量"] / 1000.0);
+                    list4.Add(lX, -(long)lDataReader["買電電力量"] / 1000.0);
+                    ++lCount;
+                }
+                // No rows leaves lMaxX at 0, and the X range is pinned to 0 instead of being
+                // auto-scaled over nothing.
+                if (lMaxX == 0)
+                {
+                    myPane.XAxis.Scale.Min = 0;
+                    myPane.XAxis.Scale.Max = 0;
+                }
             }
-            // No rows leaves lMaxX at 0, and the X range is pinned to 0 instead of being
-            // auto-scaled over nothing.
-            if (lMaxX == 0)
+            finally
             {
-                myPane.XAxis.Scale.Min = 0;
-                myPane.XAxis.Scale.Max = 0;
+                // Closed even when a cast throws, so no statement stays open on the shared connection.
+                lDataReader.Close();
+                lDataReader.Dispose();
             }
-
-            lDataReader.Close();
-            lDataReader.Dispose();
 
             myPane.AddBar("売電", list3, Color.GreenYellow);
             myPane.AddBar("発電", list1, Color.Yellow);
@@ -125,6 +131,7 @@ namespace SolarPowerManager
         {
             mFormMain.mFormYearsChart = null;
             mFormMain.SetWindows();
+            mCommand.Dispose();
         }
 
         private void FormYearsChart_Shown(object sender, EventArgs e)

@@ -132,11 +132,15 @@ namespace SolarPowerManager
                 mCommand.Parameters.Clear();
                 mCommand.Parameters.AddWithValue("@YYYYMM", mYYYYMM);
                 lReader = mCommand.ExecuteReader();
-                while (lReader.Read()) {
-                    lList.Add((long)lReader[0], (double)lReader[1]);
+                try {
+                    while (lReader.Read()) {
+                        lList.Add((long)lReader[0], (double)lReader[1]);
+                    }
+                } finally {
+                    // Closed even when a cast throws, so the shared command can run its next query.
+                    lReader.Close();
+                    lReader.Dispose();
                 }
-                lReader.Close();
-                lReader.Dispose();
                 LineItem lCurve;
                 lCurve = lPane.AddCurve("日照時間",
                                          lList, 

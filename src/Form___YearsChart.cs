@@ -191,6 +191,7 @@ namespace SolarPowerManager
 			// Clearing the reference lets the main form create a new chart window next time.
 			mFormMain.mForm独立系YearsChart = null;
 			mFormMain.SetWindows();
+			mCommand.Dispose();
 		}
 
 		/// <summary>
