@@ -5,7 +5,7 @@ CREATE TABLE IF NOT EXISTS `年間実績` (`年` INTEGER,`発電電力量` INTEG
 CREATE TABLE IF NOT EXISTS `価格情報` (`適用年月日` INTEGER,`月` INTEGER,`時` INTEGER,`売電価格` INTEGER,`買電価格` INTEGER,PRIMARY KEY (`適用年月日`,`月`,`時`));
 CREATE TABLE IF NOT EXISTS `発電予測` (`名前` TEXT PRIMARY KEY,`1月` INTEGER,`2月` INTEGER,`3月` INTEGER,`4月` INTEGER,`5月` INTEGER,`6月` INTEGER,`7月` INTEGER,`8月` INTEGER,`9月` INTEGER,`10月` INTEGER,`11月` INTEGER,`12月` INTEGER);
 CREATE TABLE IF NOT EXISTS `電圧上昇抑制履歴` (`年月日` TEXT,`発電電力量` TEXT,`運転時間` TEXT,`抑制時間` TEXT,`最終抑制発生時の整定値` TEXT,`最終抑制発生時の系統電圧` TEXT,`最終抑制発生時刻` TEXT,PRIMARY KEY (`年月日`,`最終抑制発生時刻`));
-CREATE TABLE IF NOT EXISTS `異常履歴` (`ユニット№` NVARCHAR(2),`エラーコード` NVARCHAR(4),`年月日` NVARCHAR(10),`時刻` NVARCHAR(5),PRIMARY KEY (`年月日`,`時刻`));
+CREATE TABLE IF NOT EXISTS `異常履歴` (`ユニット№` NVARCHAR(2),`エラーコード` NVARCHAR(4),`年月日` NVARCHAR(10),`時刻` NVARCHAR(5),PRIMARY KEY (`年月日`,`時刻`,`ユニット№`));
 CREATE TABLE IF NOT EXISTS `独立系日間実績` (`年月` INTEGER,`日` INTEGER,`発電電力量` INTEGER,`消費電力量` INTEGER,`SOC` INTEGER,PRIMARY KEY (`年月`,`日`));
 CREATE TABLE IF NOT EXISTS `独立系月間実績` (`年` INTEGER,`月` INTEGER,`発電電力量` INTEGER,`消費電力量` INTEGER,PRIMARY KEY (`年`,`月`));
 CREATE TABLE IF NOT EXISTS `独立系年間実績` (`年` INTEGER,`発電電力量` INTEGER,`消費電力量` INTEGER,PRIMARY KEY (`年`));

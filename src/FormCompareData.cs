@@ -766,9 +766,12 @@ namespace SolarPowerManager
 				mAdapter.Fill(mDataTable);
 			}
 			catch {
-				// If the first load fails for any reason, the table is dropped and recreated
-				// empty, and then loaded again. Any records it held before are lost.
-				CreateCompareData();
+				// If the first load fails, the table is created empty only when it does not exist
+				// yet, and then loaded again. A table that exists keeps its records.
+				mCommand.CommandText = "SELECT COUNT(*) FROM `sqlite_master` WHERE `name`='比較情報'";
+				if ((long)mCommand.ExecuteScalar() == 0) {
+					CreateCompareData();
+				}
 				mAdapter = new SQLiteDataAdapter("SELECT * FROM `比較情報` ORDER BY `開始年月日` DESC", mConnection);
 				mCommandBuilder = new SQLiteCommandBuilder(mAdapter);
 				mAdapter.Fill(mDataTable);

@@ -243,16 +243,16 @@ namespace SolarPowerManager
                     =                        "DROP   TABLE IF EXISTS `異常履歴`;";
                 command.ExecuteNonQuery();
 
-                // The primary key on date and time allows only one fault per minute-level
-                // timestamp, whatever the unit number. The text widths let "年月日" and "時刻" sort as
-                // strings in the descending list order.
+                // The primary key on date, time and unit number keeps one fault per unit and
+                // minute. The text widths let "年月日" and "時刻" sort as strings in the descending
+                // list order.
                 command.CommandText
                     =                        "CREATE TABLE `異常履歴` ("
                                 +            "`ユニット№` NVARCHAR(2),"
                                 +            "`エラーコード` NVARCHAR(4),"
                                 +            "`年月日` NVARCHAR(10),"
                                 +            "`時刻` NVARCHAR(5),"
-                                +            "PRIMARY KEY (`年月日`,`時刻`)"
+                                +            "PRIMARY KEY (`年月日`,`時刻`,`ユニット№`)"
                                 +        ")";
 
                 command.ExecuteNonQuery();

@@ -72,6 +72,14 @@ namespace SolarPowerManager
 			mCommand = mConnection.CreateCommand();
 			mCommand.CommandText = File.ReadAllText(Path.Combine(mApplicationPath, "SolarPowerManager.sql"));
 			mCommand.ExecuteNonQuery();
+			// An error history made before the unit number joined its key is moved, rows and all,
+			// into a table with the shipped key.
+			mCommand.CommandText = "SELECT COUNT(*) FROM `sqlite_master` WHERE `name`='異常履歴' AND `sql` LIKE '%PRIMARY KEY (`年月日`,`時刻`))'";
+			if ((long)mCommand.ExecuteScalar() > 0)
+			{
+				mCommand.CommandText = "BEGIN;ALTER TABLE `異常履歴` RENAME TO `異常履歴_`;" + File.ReadAllText(Path.Combine(mApplicationPath, "SolarPowerManager.sql")) + "INSERT INTO `異常履歴` SELECT * FROM `異常履歴_`;DROP TABLE `異常履歴_`;COMMIT;";
+				mCommand.ExecuteNonQuery();
+			}
 
 			// 都道府県と地点
 			SQLiteConnection wJapanPrecBlock = new SQLiteConnection("Data Source=:memory:");
@@ -703,10 +711,10 @@ namespace SolarPowerManager
 				//--------------------------------------------------
 				// すでに登録されていないかチェック
 				//--------------------------------------------------
-				string wWhere = " WHERE `年月日`=@Date AND `時刻`=@Time";
+				string wWhere = " WHERE `年月日`=@Date AND `時刻`=@Time AND `ユニット№`=@Unit";
 				mCommand.Parameters.Clear();
-				// All four values are bound before the lookup. Only @Date and @Time are used by
-				// the SELECT, and the rest are there for the UPDATE or INSERT below.
+				// All four values are bound before the lookup. @Date, @Time and @Unit are used by
+				// the SELECT, and @Code is there for the UPDATE or INSERT below.
 				mCommand.Parameters.AddWithValue("@Unit", aRecords.CurrentRecord[0]);
 				mCommand.Parameters.AddWithValue("@Code", aRecords.CurrentRecord[1]);
 				mCommand.Parameters.AddWithValue("@Date", aRecords.CurrentRecord[2]);

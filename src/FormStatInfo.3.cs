@@ -445,6 +445,7 @@ namespace SolarPowerManager
             textBoxStatDayAverageSelfAmount.Text = "";
             textBoxStatDayAverageUse.Text = "";
 
+            SQLiteDataReader reader = null;
             try
             {
                 // 算出期間から当日によるデータを差し引くための日数
@@ -462,10 +463,10 @@ namespace SolarPowerManager
                 long 通算買電額 = m通算買電額;
                 long 通算電気代 = m通算電気代;
 
-                // Finds the newest hourly record. If it is not hour 23, that day is treated as
-                // unfinished and left out of the averages.
-                mCommand.CommandText = "SELECT * FROM `時間実績` ORDER BY `年月日` DESC";
-                SQLiteDataReader reader = mCommand.ExecuteReader();
+                // Finds the newest hourly record, the last hour of the newest day. If it is not
+                // hour 23, that day is treated as unfinished and left out of the averages.
+                mCommand.CommandText = "SELECT * FROM `時間実績` ORDER BY `年月日` DESC, `時刻` DESC";
+                reader = mCommand.ExecuteReader();
 
                 if (reader.Read())
                 {
@@ -525,8 +526,15 @@ namespace SolarPowerManager
                 textBoxStatDayAverageBuyAmount.Text = (通算買電額/100.0/累計時間).ToString("0.00");
                 textBoxStatDayAveragePay.Text = (通算電気代/100.0/累計時間).ToString("0.00");
             }
-            catch
+            catch (System.Exception ex)
             {
+                // A reader the failure left open is closed, so the shared command can run the
+                // next queries, and the failure is shown instead of blank boxes alone.
+                if (reader != null)
+                {
+                    reader.Dispose();
+                }
+                MessageBox.Show("平均を算出できません。" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

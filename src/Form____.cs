@@ -22,8 +22,8 @@ namespace SolarPowerManager {
 		private int mNumber;
 
 		/// <summary>
-		/// Count of 日間実績 rows in the chosen range. It is the divisor for every daily average, and
-		/// Calc stops early when it is 0.
+		/// Count of 日間実績 rows in the chosen range, and Calc stops early when it is 0. 総計 counts
+		/// it again over the narrowed range, so it is the divisor for every daily average.
 		/// </summary>
 		private long mDaysCount;
 
@@ -63,8 +63,8 @@ namespace SolarPowerManager {
 		}
 
 		/// <summary>
-		/// Recomputes every tab for the picker range. All text boxes are blanked first so an empty
-		/// or partial run does not leave values from an earlier range.
+		/// Recomputes every tab for the picker range. All text boxes and list figures are blanked
+		/// first so an empty or partial run does not leave values from an earlier range.
 		/// </summary>
 		private void Calc() {
 			this.textBoxDaysCount.Text = "";
@@ -118,6 +118,13 @@ namespace SolarPowerManager {
 			this.textBoxStatDayTotalSelf.Text = "";
 			this.textBoxStatDayTotalSelfAmount.Text = "";
 			this.textBoxStatDayTotalUse.Text = "";
+			foreach( ListView xListView in new ListView[] { this.listView各時最高発電量, this.listView各時最低発電量, this.listView各時平均発電量 } ) {
+				foreach( ListViewItem xItem in xListView.Items ) {
+					for( int i = 1; i < xItem.SubItems.Count; i++ ) {
+						xItem.SubItems[ i ].Text = "";
+					}
+				}
+			}
 
 			this.mDaysCount = 0;
 
@@ -445,9 +452,9 @@ namespace SolarPowerManager {
 
 		/// <summary>
 		/// Daily averages equal total divided by mDaysCount, the count of all daily rows in the
-		/// range. Energy shows three decimals and money two, for example 12345 over 5 days becomes
-		/// 12345 / 100 / 5 = "24.69". Any exception here is swallowed, leaving the remaining boxes
-		/// blank.
+		/// narrowed range. Energy shows three decimals and money two, for example 12345 over 5 days
+		/// becomes 12345 / 100 / 5 = "24.69". Any exception here is swallowed, leaving the remaining
+		/// boxes blank.
 		/// </summary>
 		private void 平均( String aFromDate, String aToDate ) {
 			try {
@@ -475,7 +482,9 @@ namespace SolarPowerManager {
 			this.mCommand.CommandText =
 				"SELECT * FROM `日間実績`" + xWhere;
 			SQLiteDataReader xDataReader = this.mCommand.ExecuteReader();
+			this.mDaysCount = 0;
 			while( xDataReader.Read() ) {
+				this.mDaysCount++;
 				// Only rows with the first three values non-null are added. Columns 5 to 10 are
 				// cast without a null check.
 				if( !xDataReader.IsDBNull( 2 ) &&
@@ -517,6 +526,7 @@ namespace SolarPowerManager {
 			this.textBoxStatDayTotalSelf.Text = ( ( Double )( this.m通算自給量 ) / 1000.0 ).ToString( "0.000" );
 			this.textBoxStatDayTotalSelfAmount.Text = ( ( Double )( this.m通算自給額 ) / 100.0 ).ToString( "0.00" );
 			this.textBoxStatDayTotalUse.Text = ( ( Double )( this.m通算消費電力量 ) / 1000.0 ).ToString( "0.000" );
+			this.textBoxDaysCount.Text = this.mDaysCount.ToString();
 		}
 
 		/// <summary>

@@ -78,6 +78,25 @@ namespace SolarPowerManager.Tests
 		}
 
 		[Fact]
+		public void ImportKeepsTheFaultsOfTwoUnitsInOneMinuteAlsoInAnOlderDatabase()
+		{
+			TestApp.Run(() => {
+				FormMain older = TestApp.Start();
+				TestApp.Exec(older, "DROP TABLE `異常履歴`");
+				TestApp.Exec(older, "CREATE TABLE `異常履歴` (`ユニット№` NVARCHAR(2),`エラーコード` NVARCHAR(4),`年月日` NVARCHAR(10),`時刻` NVARCHAR(5),PRIMARY KEY (`年月日`,`時刻`))");
+				TestApp.Exec(older, "INSERT INTO `異常履歴` VALUES('1','E012','2014/04/02','13:50')");
+				FormMain form = new FormMain();
+				form.Show();
+				string data = NewFolder();
+				File.WriteAllText(Path.Combine(data, "error.csv"), "1,E012,2014/04/02,13:50\n2,E034,2014/04/02,13:50\n");
+				Import(form, "", data);
+				Import(form, "", data);
+				Assert.Equal(2L, TestApp.Scalar(form, "SELECT COUNT(*) FROM `異常履歴`"));
+				Assert.Equal("E034", TestApp.Scalar(form, "SELECT `エラーコード` FROM `異常履歴` WHERE `ユニット№`='2'"));
+			});
+		}
+
+		[Fact]
 		public void TheNewestTariffInForceApplies()
 		{
 			TestApp.Run(() => {
