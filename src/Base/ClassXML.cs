@@ -21,7 +21,7 @@ namespace SolarPowerManager.Base
         private bool mUpdated;
 
         //XPathを利用するときの初期ナビゲーター
-        private XPathNavigator mPathNavifator;
+        private XPathNavigator mPathNavigator;
 
         //XMLの名前空間を利用するためのデータ格納場所
         private XmlNameTable mNameTable;
@@ -167,7 +167,7 @@ namespace SolarPowerManager.Base
                     mFileName = aFileName;
                     // Every navigator-based getter and setter clones this navigator. They can only
                     // be used after LoadFile or LoadString has set it.
-                    mPathNavifator = mDocument.CreateNavigator();
+                    mPathNavigator = mDocument.CreateNavigator();
                 }
             }
             else
@@ -197,7 +197,7 @@ namespace SolarPowerManager.Base
 
             mDocument.Load(aXMLFilePath);
             mFileName = aXMLFilePath;
-            mPathNavifator = mDocument.CreateNavigator();
+            mPathNavigator = mDocument.CreateNavigator();
         }
 
         //XML文書をロードします
@@ -206,7 +206,7 @@ namespace SolarPowerManager.Base
             // mFileName is left as it was, so Save() after LoadString writes to whatever path was
             // last loaded, or fails if none was.
             mDocument.LoadXml(aXML);
-            mPathNavifator = mDocument.CreateNavigator();
+            mPathNavigator = mDocument.CreateNavigator();
         }
 
         //ContentXMLを保存する
@@ -271,7 +271,7 @@ namespace SolarPowerManager.Base
 
             // Cloning leaves the shared navigator at the root, so each query starts from the
             // document top regardless of earlier calls.
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -451,7 +451,7 @@ namespace SolarPowerManager.Base
             XPathNodeIterator lIterator = null;
             List<String> lValues = new List<String>();
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -476,7 +476,7 @@ namespace SolarPowerManager.Base
             XPathNodeIterator lIterator = null;
             List<String> lValues = new List<String>();
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -581,7 +581,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -600,7 +600,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -709,7 +709,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -819,7 +819,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -1383,7 +1383,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -1478,7 +1478,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -1560,7 +1560,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -1595,7 +1595,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -1679,7 +1679,7 @@ namespace SolarPowerManager.Base
             XPathNavigator lNavigator;
             XPathNodeIterator lIterator;
 
-            lNavigator = mPathNavifator.Clone();
+            lNavigator = mPathNavigator.Clone();
             if (mManager == null)
             {
                 lIterator = lNavigator.Select(aXPath);
@@ -2020,11 +2020,11 @@ namespace SolarPowerManager.Base
                 XPathNodeIterator lIterator;
                 if (mManager == null)
                 {
-                    lIterator = mPathNavifator.Select(lSelectPath);
+                    lIterator = mPathNavigator.Select(lSelectPath);
                 }
                 else
                 {
-                    lIterator = mPathNavifator.Select(lSelectPath, mManager);
+                    lIterator = mPathNavigator.Select(lSelectPath, mManager);
                 }
 
                 //ノードを取得する
@@ -2076,11 +2076,11 @@ namespace SolarPowerManager.Base
                     //再度最新の文書でノードを取得する
                     if (mManager == null)
                     {
-                        lIterator = mPathNavifator.Select(lSelectPath);
+                        lIterator = mPathNavigator.Select(lSelectPath);
                     }
                     else
                     {
-                        lIterator = mPathNavifator.Select(lSelectPath, mManager);
+                        lIterator = mPathNavigator.Select(lSelectPath, mManager);
                     }
                     lIterator.MoveNext();
                 }
