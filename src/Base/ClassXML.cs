@@ -304,7 +304,7 @@ namespace SolarPowerManager.Base
 
             XmlElement lElement;
             string lValue;
-            XmlAttribute lAttriute;
+            XmlAttribute lAttribute;
 
             switch (aNode.NodeType)
             {
@@ -333,8 +333,8 @@ namespace SolarPowerManager.Base
                     }
                 case XmlNodeType.Attribute:
                     {
-                        lAttriute = (XmlAttribute)aNode;
-                        return (lAttriute.Value);
+                        lAttribute = (XmlAttribute)aNode;
+                        return (lAttribute.Value);
                     }
             }
             return ("");
@@ -405,8 +405,8 @@ namespace SolarPowerManager.Base
                         }
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            return (lAttriute.Value);
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            return (lAttribute.Value);
                         }
                 }
             }
@@ -560,8 +560,8 @@ namespace SolarPowerManager.Base
                             break;
                         case XmlNodeType.Attribute:
                             {
-                                XmlAttribute lAttriute = (XmlAttribute)lNode;
-                                lValue = lAttriute.Value;
+                                XmlAttribute lAttribute = (XmlAttribute)lNode;
+                                lValue = lAttribute.Value;
                             }
                             break;
                     }
@@ -691,8 +691,8 @@ namespace SolarPowerManager.Base
                         }
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            return (int.Parse(lAttriute.Value));
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            return (int.Parse(lAttribute.Value));
                         }
                 }
             }
@@ -801,8 +801,8 @@ namespace SolarPowerManager.Base
                         }
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            return (float.Parse(lAttriute.Value));
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            return (float.Parse(lAttribute.Value));
                         }
                 }
             }
@@ -901,8 +901,8 @@ namespace SolarPowerManager.Base
                         }
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            return (lAttriute.Value.Equals("true"));
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            return (lAttribute.Value.Equals("true"));
                         }
                 }
             }
@@ -955,8 +955,8 @@ namespace SolarPowerManager.Base
                         break;
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            lAttriute.Value = aValue;
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            lAttribute.Value = aValue;
                         }
                         break;
                 }
@@ -1016,8 +1016,8 @@ namespace SolarPowerManager.Base
                         break;
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            lAttriute.Value = aValue;
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            lAttribute.Value = aValue;
                         }
                         break;
                 }
@@ -1109,14 +1109,14 @@ namespace SolarPowerManager.Base
                     break;
                 case XmlNodeType.Attribute:
                     {
-                        XmlAttribute lAttriute = (XmlAttribute)lSelNode;
+                        XmlAttribute lAttribute = (XmlAttribute)lSelNode;
 
                         //値が異なる場合のみ書き込む
-                        if (aValue.Equals(lAttriute.Value))
+                        if (aValue.Equals(lAttribute.Value))
                         {
                             return (false);
                         }
-                        lAttriute.Value = aValue;
+                        lAttribute.Value = aValue;
                     }
                     break;
                 default:
@@ -1222,14 +1222,14 @@ namespace SolarPowerManager.Base
                     break;
                 case XmlNodeType.Attribute:
                     {
-                        XmlAttribute lAttriute = (XmlAttribute)lSelNode;
+                        XmlAttribute lAttribute = (XmlAttribute)lSelNode;
 
                         //値が異なる場合のみ書き込む
-                        if (aValue.Equals(lAttriute.Value))
+                        if (aValue.Equals(lAttribute.Value))
                         {
                             return (false);
                         }
-                        lAttriute.Value = aValue;
+                        lAttribute.Value = aValue;
                     }
                     break;
                 default:
@@ -1463,8 +1463,8 @@ namespace SolarPowerManager.Base
                         break;
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            lAttriute.Value = lv;
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            lAttribute.Value = lv;
                         }
                         break;
                 }
@@ -1545,8 +1545,8 @@ namespace SolarPowerManager.Base
                         break;
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            lAttriute.Value = aValue.ToString();
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            lAttribute.Value = aValue.ToString();
                         }
                         break;
                 }
@@ -1664,8 +1664,8 @@ namespace SolarPowerManager.Base
                         break;
                     case XmlNodeType.Attribute:
                         {
-                            XmlAttribute lAttriute = (XmlAttribute)lSelNode;
-                            lAttriute.Value = aValue.ToString();
+                            XmlAttribute lAttribute = (XmlAttribute)lSelNode;
+                            lAttribute.Value = aValue.ToString();
                         }
                         break;
                 }
