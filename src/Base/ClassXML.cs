@@ -2216,11 +2216,11 @@ namespace SolarPowerManager.Base
 
         public XmlElement AppendElementNode(XmlElement aParentNode, String aElementNode)
         {
-            XmlElement lResutl = mDocument.CreateElement(aElementNode);
-            aParentNode.AppendChild(lResutl);
+            XmlElement lResult = mDocument.CreateElement(aElementNode);
+            aParentNode.AppendChild(lResult);
             mUpdated = true;
 
-            return lResutl;
+            return lResult;
         }
         //XPath指定から直接作る場合
         public XmlElement AppendElementNode(String aXPath, String aElementNode)
@@ -2235,11 +2235,11 @@ namespace SolarPowerManager.Base
             {
                 lParent = mDocument.SelectSingleNode(aXPath, mManager);
             }
-            XmlElement lResutl = mDocument.CreateElement(aElementNode);
-            lParent.AppendChild(lResutl);
+            XmlElement lResult = mDocument.CreateElement(aElementNode);
+            lParent.AppendChild(lResult);
 
             mUpdated = true;
-            return (lResutl);
+            return (lResult);
         }
 
         //XMLエレメントの属性追加
