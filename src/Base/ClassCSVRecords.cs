@@ -103,7 +103,7 @@ namespace SolarPowerManager.Base
         public string GetAddDateString(int aValue)
         {
             DateTime now = DateTime.Now;
-            now = now.AddDays((double)aValue);
+            now = now.AddDays(aValue);
             return now.ToString("yyyyMMdd");
         }
 
