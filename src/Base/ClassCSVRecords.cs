@@ -118,8 +118,7 @@ namespace SolarPowerManager.Base
         /// </summary>
         public virtual bool Compare(int aIndex, string[] aRecord)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         protected virtual void MakeDictionary()
