@@ -161,16 +161,16 @@ namespace SolarPowerManager.Base
                         }
                     }
                 }
-                for (int l = 0; l < mColumnIndexList.Length; l++)
+                for (int lColumn = 0; lColumn < mColumnIndexList.Length; lColumn++)
                 {
-                    if (mColumnIndexList[l] < 0)
+                    if (mColumnIndexList[lColumn] < 0)
                     {
                         bool lForced = false;
                         if (mForcedColumns != null)
                         {
-                            for (int m = 0; m < mForcedColumns.Length; m++)
+                            for (int i = 0; i < mForcedColumns.Length; i++)
                             {
-                                if (l == mForcedColumns[m])
+                                if (lColumn == mForcedColumns[i])
                                 {
                                     lForced = true;
                                 }
@@ -182,9 +182,9 @@ namespace SolarPowerManager.Base
                         {
                             if (mLogFile == null)
                             {
-                                throw new ClassException("列名[" + mColumnList[l] + "]がありません。", ClassLogFile.LogType.Warning);
+                                throw new ClassException("列名[" + mColumnList[lColumn] + "]がありません。", ClassLogFile.LogType.Warning);
                             }
-                            mLogFile.Logging("列名[" + mColumnList[l] + "]がありません。", ClassLogFile.LogType.Warning);
+                            mLogFile.Logging("列名[" + mColumnList[lColumn] + "]がありません。", ClassLogFile.LogType.Warning);
                             return;
                         }
                     }
