@@ -55,26 +55,26 @@ namespace SolarPowerManager.Base
         private static string MakeLogMessage(string aMessage, LogType aType)
         {
             string result = "";
-            DateTime mDateTime = DateTime.Now;
-            String mLogTypeStr = "";
+            DateTime lDateTime = DateTime.Now;
+            String lLogTypeStr = "";
             // A LogType value outside the four named members leaves the severity text empty,
             // giving "date: : message".
             switch (aType)
             {
                 case LogType.Infomation:
-                    mLogTypeStr = "Info";
+                    lLogTypeStr = "Info";
                     break;
                 case LogType.Warning:
-                    mLogTypeStr = "Warning";
+                    lLogTypeStr = "Warning";
                     break;
                 case LogType.Error:
-                    mLogTypeStr = "Error";
+                    lLogTypeStr = "Error";
                     break;
                 case LogType.Success:
-                    mLogTypeStr = "Success";
+                    lLogTypeStr = "Success";
                     break;
             }
-            result = mDateTime.ToString("yyyy/MM/dd HH:mm:ss") + ": " + mLogTypeStr + ": " + aMessage;
+            result = lDateTime.ToString("yyyy/MM/dd HH:mm:ss") + ": " + lLogTypeStr + ": " + aMessage;
             return result;
         }
 
@@ -84,7 +84,7 @@ namespace SolarPowerManager.Base
         /// <param name="aMessage">ログメッセージ</param>
         public bool Logging(String aMessage, LogType aType)
         {
-            string mLogMessage = MakeLogMessage(aMessage, aType);
+            string lLogMessage = MakeLogMessage(aMessage, aType);
 
             try
             {
@@ -94,23 +94,23 @@ namespace SolarPowerManager.Base
                 {
                     // Appending with Encoding.Default writes in the machine's ANSI code page, so
                     // the file's bytes depend on the system locale.
-                    var mSW = new StreamWriter(mLogFileName, true, Encoding.Default);
-                    mSW.WriteLine(mLogMessage);
-                    mSW.Dispose();
-                    mSW.Close();
-                    mSW = null;
+                    var lSW = new StreamWriter(mLogFileName, true, Encoding.Default);
+                    lSW.WriteLine(lLogMessage);
+                    lSW.Dispose();
+                    lSW.Close();
+                    lSW = null;
                 }
                 else
                 {
                     // String concatenation copies the whole cache on each call, so cost grows with
                     // the cache size; nothing ever clears it.
-                    mLogCache = mLogCache + mLogMessage + "\r\n";
+                    mLogCache = mLogCache + lLogMessage + "\r\n";
                 }
                 // The console echo happens only after the file or cache write succeeds; if the
                 // write throws, nothing is echoed.
                 if (mOutputConsole == true)
                 {
-                    System.Console.WriteLine(mLogMessage);
+                    System.Console.WriteLine(lLogMessage);
                 }
                 return true;
             }
@@ -123,10 +123,10 @@ namespace SolarPowerManager.Base
 
         public static bool ConsoleLogging(String aMessage, LogType aType)
         {
-            string mLogMessage = MakeLogMessage(aMessage, aType);
+            string lLogMessage = MakeLogMessage(aMessage, aType);
             try
             {
-                System.Console.WriteLine(mLogMessage);
+                System.Console.WriteLine(lLogMessage);
                 return true;
             }
             catch
