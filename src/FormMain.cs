@@ -382,12 +382,12 @@ namespace SolarPowerManager
 					float wDayBaidenritu = 0;
 					if (wDayCommingW > 0)
 					{
-						wDayBaidenritu = (float)(wDaySellW * 100f / wDayCommingW);
+						wDayBaidenritu = wDaySellW * 100f / wDayCommingW;
 					}
 					float wDayJikyuritu = 0;
 					if (wDayUseW > 0)
 					{
-						wDayJikyuritu = (float)(wDayOwnW * 100f / wDayUseW);
+						wDayJikyuritu = wDayOwnW * 100f / wDayUseW;
 					}
 
 					if (wFoundR == true)
@@ -484,12 +484,12 @@ namespace SolarPowerManager
 					float wMonBaidenritu = 0;
 					if (wMonCommingW > 0)
 					{
-						wMonBaidenritu = (float)(wMonSellW * 100f / wMonCommingW);
+						wMonBaidenritu = wMonSellW * 100f / wMonCommingW;
 					}
 					float wMonJikyuritu = 0;
 					if (wMonUseW > 0)
 					{
-						wMonJikyuritu = (float)(wMonOwnW * 100f / wMonUseW);
+						wMonJikyuritu = wMonOwnW * 100f / wMonUseW;
 					}
 					
 					if (wFoundR == true)
@@ -585,12 +585,12 @@ namespace SolarPowerManager
 					float wYearBaidenritu = 0;
 					if (wYearCommingW > 0)
 					{
-						wYearBaidenritu = (float)(wYearSellW * 100f / wYearCommingW);
+						wYearBaidenritu = wYearSellW * 100f / wYearCommingW;
 					}
 					float wYearJikyuritu = 0;
 					if (wYearUseW > 0)
 					{
-						wYearJikyuritu = (float)(wYearOwnW * 100f / wYearUseW);
+						wYearJikyuritu = wYearOwnW * 100f / wYearUseW;
 					}
 					
 					if (wFoundR == true)
