@@ -157,15 +157,15 @@ namespace SolarPowerManager
 		private void RegistDayData(ClassCSVRecords aRecords)
 		{
 
-			int wDate = 0;
+			int wStartDate = 0;
 			if (maskedTextBoxSystemStartDate.Text.Length > 0 && !maskedTextBoxSystemStartDate.Text.Equals("    /  /"))
 			{
 				// The masked text is "yyyy/MM/dd", and this builds a yyyyMMdd number, such as
 				// 20140315, that compares in date order. An empty mask leaves 0, which lets every
 				// record pass.
-				wDate = int.Parse(maskedTextBoxSystemStartDate.Text.Substring(0, 4) +
-								  maskedTextBoxSystemStartDate.Text.Substring(5, 2) +
-								  maskedTextBoxSystemStartDate.Text.Substring(8, 2));
+				wStartDate = int.Parse(maskedTextBoxSystemStartDate.Text.Substring(0, 4) +
+								       maskedTextBoxSystemStartDate.Text.Substring(5, 2) +
+								       maskedTextBoxSystemStartDate.Text.Substring(8, 2));
 			}
 
 			int wLastDate = 0;
@@ -190,16 +190,16 @@ namespace SolarPowerManager
 				//--------------------------------------------------
 				// 今回の日付
 				//--------------------------------------------------
-				int wDate1 = int.Parse(aRecords.CurrentRecord[0].Substring(0, 4) + 
-									   aRecords.CurrentRecord[0].Substring(5, 2) +
-									   aRecords.CurrentRecord[0].Substring(8, 2));
+				int wRecordDate = int.Parse(aRecords.CurrentRecord[0].Substring(0, 4) + 
+									        aRecords.CurrentRecord[0].Substring(5, 2) +
+									        aRecords.CurrentRecord[0].Substring(8, 2));
 				// Only rows dated on or after both the system start date and the last imported
 				// date are stored. Because the test uses "<=", rows on the last imported day are
 				// read again and replace their earlier hourly values.
-				if (wDate <= wDate1 && wLastDate <= wDate1)
+				if (wStartDate <= wRecordDate && wLastDate <= wRecordDate)
 				{
 					// Keeps the date of the latest accepted row as yyyyMMdd text.
-					mLastDate = wDate1.ToString();
+					mLastDate = wRecordDate.ToString();
 					
 					// The record date column is expected in "yyyy/MM/dd" form, and the time column
 					// starts with a two-digit hour.
@@ -224,7 +224,7 @@ namespace SolarPowerManager
 					{
 						// Only tariff rows whose application date is not later than the record
 						// date can apply. The rows come newest first, so the first one is kept.
-						if (wDate1 >= (long)R1["適用年月日"])
+						if (wRecordDate >= (long)R1["適用年月日"])
 						{
 							wKaidenKakaku = (long)R1["買電価格"];
 							wBaidenKakaku = (long)R1["売電価格"];
@@ -247,7 +247,7 @@ namespace SolarPowerManager
 					//--------------------------------------------------
 					// 時間実績データ
 					//--------------------------------------------------
-					string wWhere = " WHERE `年月日`=" + wDate1 + " AND `時刻`=" + wH;
+					string wWhere = " WHERE `年月日`=" + wRecordDate + " AND `時刻`=" + wH;
 					
 					// CSV columns 2 to 5 are generation, consumption, sold and bought energy. A
 					// non-numeric field throws and ends the import.
@@ -296,7 +296,7 @@ namespace SolarPowerManager
 					{
 						wSQL = "INSERT INTO `時間実績`(`年月日`,`時刻`,`発電電力量`,`消費電力量`,`売電電力量`,`買電電力量`,`自給量`)";
 						wSQL += "VALUES(";
-						wSQL +=  wDate1 + "," +
+						wSQL +=  wRecordDate + "," +
 								 wH + "," + 
 								 wCommingW + "," +
 								 wUseW + "," + 
