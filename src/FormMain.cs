@@ -104,11 +104,11 @@ namespace SolarPowerManager
 			new SQLiteCommandBuilder(mAdapterPriceInfo);
 			mAdapterPriceInfo.Fill(mDataTablePriceInfo);
 			dataGridViewPriceInfo.DataSource = mDataTablePriceInfo;
-			foreach (Control aControl in dataGridViewPriceInfo.Controls)
+			foreach (Control wControl in dataGridViewPriceInfo.Controls)
 			{
-				if (aControl is VScrollBar)
+				if (wControl is VScrollBar)
 				{
-					mPriceInfoVScrollBar = (VScrollBar)aControl;
+					mPriceInfoVScrollBar = (VScrollBar)wControl;
 				}
 			}
 
