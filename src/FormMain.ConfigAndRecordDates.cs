@@ -540,33 +540,32 @@ namespace SolarPowerManager
             mCommand.CommandText = "SELECT `年`,`月` FROM `月間実績` ORDER BY `年` ASC,`月` ASC";
             SQLiteDataReader dr = mCommand.ExecuteReader();
 
-            long YYYYMM = 0;
-            long DD = 0;
+            long YYYY = 0;
+            long MM = 0;
 
             if (dr.Read())
             {
                 if (dr.IsDBNull(0) == false)
                 {
-                    YYYYMM = (long)dr[0];
+                    YYYY = (long)dr[0];
                 }
 
                 if (dr.IsDBNull(1) == false)
                 {
-                    DD = (long)dr[1];
+                    MM = (long)dr[1];
                 }
             }
 
             dr.Close();
             dr.Dispose();
 
-            if (YYYYMM == 0)
+            if (YYYY == 0)
             {
                 return 0;
             }
 
-            // Same packing as the daily version: 2023 * 100 + 4 = 202304. The two values are read
-            // as year and month even though the locals are named YYYYMM and DD.
-            long lastDate = YYYYMM * 100 + DD;
+            // Same packing as the daily version: 2023 * 100 + 4 = 202304.
+            long lastDate = YYYY * 100 + MM;
 
             return lastDate;
         }
