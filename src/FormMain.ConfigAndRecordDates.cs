@@ -470,7 +470,7 @@ namespace SolarPowerManager
         #endregion
         private long GetOldest時間実績YYYYMMDD()
         {
-            long lastDate = 0;
+            long oldestDate = 0;
 
             // 一番古い日付を取得
             mCommand.CommandText = "SELECT `年月日` FROM `時間実績` ORDER BY `年月日` ASC";
@@ -481,15 +481,15 @@ namespace SolarPowerManager
             {
                 dr.Close();
                 dr.Dispose();
-                return lastDate;
+                return oldestDate;
             }
 
-            lastDate = (long)dr["年月日"];
+            oldestDate = (long)dr["年月日"];
 
             dr.Close();
             dr.Dispose();
 
-            return lastDate;
+            return oldestDate;
         }
 
         #region 日間集計
@@ -529,9 +529,9 @@ namespace SolarPowerManager
 
             // Combines the year-month key with the day, e.g. 202403 * 100 + 15 = 20240315. If `日`
             // is NULL the day stays 0, giving 20240300.
-            long lastDate = YYYYMM * 100 + DD;
+            long oldestDate = YYYYMM * 100 + DD;
 
-            return lastDate;
+            return oldestDate;
         }
 
         private long GetOldest月間実績YYYYMM()
@@ -565,14 +565,14 @@ namespace SolarPowerManager
             }
 
             // Same packing as the daily version: 2023 * 100 + 4 = 202304.
-            long lastDate = YYYY * 100 + MM;
+            long oldestDate = YYYY * 100 + MM;
 
-            return lastDate;
+            return oldestDate;
         }
 
         private long GetOldest年間実績YYYY()
         {
-            long lastDate = 0;
+            long oldestDate = 0;
 
             // 一番古い日付を取得
             mCommand.CommandText = "SELECT `年` FROM `年間実績` ORDER BY `年` ASC";
@@ -583,14 +583,14 @@ namespace SolarPowerManager
             {
                 if (dr.IsDBNull(0) == false)
                 {
-                    lastDate = (long)dr[0];
+                    oldestDate = (long)dr[0];
                 }
             }
 
             dr.Close();
             dr.Dispose();
 
-            return lastDate;
+            return oldestDate;
         }
 
         /// <summary>
