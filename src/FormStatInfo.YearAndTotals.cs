@@ -475,7 +475,7 @@ namespace SolarPowerManager
                         string str = ((long) reader["年月日"]).ToString();
                         // 年月日 is yyyymmdd. The first six digits match 日間実績.`年月` and the last two
                         // match `日`.
-                        var iYear = int.Parse(str.Substring(0, 6));
+                        var iYearMonth = int.Parse(str.Substring(0, 6));
                         var iDay = int.Parse(str.Substring(6, 2));
 
                         // The first reader is closed here because reader is reassigned below. The
@@ -484,7 +484,7 @@ namespace SolarPowerManager
                         reader.Dispose();
 
                         mCommand.CommandText = "SELECT * FROM `日間実績` " +
-                                               "WHERE `年月`=" + iYear + " " +
+                                               "WHERE `年月`=" + iYearMonth + " " +
                                                "AND `日`=" + iDay;
 
                         reader = mCommand.ExecuteReader();
