@@ -449,7 +449,7 @@ namespace SolarPowerManager
             try
             {
                 // 算出期間から当日によるデータを差し引くための日数
-                long 累計時間 = mDaysCount;
+                long 累計日数 = mDaysCount;
 
                 // 通算（算出期間）データをコピー
                 long 通算発電電力量 = m通算発電電力量;
@@ -504,7 +504,7 @@ namespace SolarPowerManager
                             通算電気代 -= (long) reader["電気代"];
                             // The day count drops only when that day's row was actually found and
                             // subtracted.
-                            累計時間--;
+                            累計日数--;
                         }
                     }
                 }
@@ -514,17 +514,17 @@ namespace SolarPowerManager
 
                 // All operands are converted to double, so a day count of zero does not throw: the
                 // text becomes infinity or NaN.
-                textBoxStatDayAveragePower.Text = (通算発電電力量/1000.0/累計時間).ToString("0.000");
-                textBoxStatDayAverageSale.Text = (通算売電電力量/1000.0/累計時間).ToString("0.000");
-                textBoxStatDayAverageSelf.Text = (通算自給量/1000.0/累計時間).ToString("0.000");
-                textBoxStatDayAverageUse.Text = (通算消費電力量/1000.0/累計時間).ToString("0.000");
-                textBoxStatDayAverageBuy.Text = (通算買電電力量/1000.0/累計時間).ToString("0.000");
+                textBoxStatDayAveragePower.Text = (通算発電電力量/1000.0/累計日数).ToString("0.000");
+                textBoxStatDayAverageSale.Text = (通算売電電力量/1000.0/累計日数).ToString("0.000");
+                textBoxStatDayAverageSelf.Text = (通算自給量/1000.0/累計日数).ToString("0.000");
+                textBoxStatDayAverageUse.Text = (通算消費電力量/1000.0/累計日数).ToString("0.000");
+                textBoxStatDayAverageBuy.Text = (通算買電電力量/1000.0/累計日数).ToString("0.000");
                 // Money values are stored in hundredths, e.g. 12345 is shown as 123.45.
-                textBoxStatDayAveragePowerAmount.Text = (通算発電額/100.0/累計時間).ToString("0.00");
-                textBoxStatDayAverageSaleAmount.Text = (通算売電額/100.0/累計時間).ToString("0.00");
-                textBoxStatDayAverageSelfAmount.Text = (通算自給額/100.0/累計時間).ToString("0.00");
-                textBoxStatDayAverageBuyAmount.Text = (通算買電額/100.0/累計時間).ToString("0.00");
-                textBoxStatDayAveragePay.Text = (通算電気代/100.0/累計時間).ToString("0.00");
+                textBoxStatDayAveragePowerAmount.Text = (通算発電額/100.0/累計日数).ToString("0.00");
+                textBoxStatDayAverageSaleAmount.Text = (通算売電額/100.0/累計日数).ToString("0.00");
+                textBoxStatDayAverageSelfAmount.Text = (通算自給額/100.0/累計日数).ToString("0.00");
+                textBoxStatDayAverageBuyAmount.Text = (通算買電額/100.0/累計日数).ToString("0.00");
+                textBoxStatDayAveragePay.Text = (通算電気代/100.0/累計日数).ToString("0.00");
             }
             catch (System.Exception ex)
             {
