@@ -503,19 +503,19 @@ namespace SolarPowerManager
 		/// <param name="e"></param>
 		private void buttonTargetPower_Click(object sender, EventArgs e)
 		{
-			long aMonth = (long)dataGridView1.SelectedRows[0].Cells[0].Value;
-			aMonth = long.Parse(aMonth.ToString().Substring(0, 6));
+			long aYearMonth = (long)dataGridView1.SelectedRows[0].Cells[0].Value;
+			aYearMonth = long.Parse(aYearMonth.ToString().Substring(0, 6));
 			if (mFormMain.mFormPowerChart == null)
 			{
 				mFormMain.mFormPowerChart = new FormPowerChart(
 					mFormMain,
 					mConnection,
-					aMonth);
+					aYearMonth);
 				mFormMain.mFormPowerChart.Show();
 			}
 			else
 			{
-				mFormMain.mFormPowerChart.Reset(aMonth);
+				mFormMain.mFormPowerChart.Reset(aYearMonth);
 				mFormMain.mFormPowerChart.Focus();
 			}
 		}
@@ -527,19 +527,19 @@ namespace SolarPowerManager
 		/// <param name="e"></param>
 		private void buttonTagetLimit_Click(object sender, EventArgs e)
 		{
-			long aMonth = (long)dataGridView1.SelectedRows[0].Cells[0].Value;
-			aMonth = long.Parse(aMonth.ToString().Substring(0, 6));
+			long aYearMonth = (long)dataGridView1.SelectedRows[0].Cells[0].Value;
+			aYearMonth = long.Parse(aYearMonth.ToString().Substring(0, 6));
 			if (mFormMain.mFormLimitChart == null)
 			{
 				mFormMain.mFormLimitChart = new FormLimitChart(
 					mFormMain,
 					mConnection,
-					aMonth);
+					aYearMonth);
 				mFormMain.mFormLimitChart.Show();
 			}
 			else
 			{
-				mFormMain.mFormLimitChart.Reset(aMonth);
+				mFormMain.mFormLimitChart.Reset(aYearMonth);
 				mFormMain.mFormLimitChart.Focus();
 			}
 		}
