@@ -458,16 +458,16 @@ namespace SolarPowerManager {
 		/// </summary>
 		private void 平均( String aFromDate, String aToDate ) {
 			try {
-				this.textBoxStatDayAveragePower.Text = (((Double)(this.m通算発電電力量)) / 1000.0 / this.mDaysCount ).ToString("0.000");
-				this.textBoxStatDayAverageSale.Text = (((Double)(this.m通算売電電力量)) / 1000.0 / this.mDaysCount ).ToString("0.000");
-				this.textBoxStatDayAverageSelf.Text = (((Double)(this.m通算自給量)) / 1000.0 / this.mDaysCount ).ToString("0.000");
-				this.textBoxStatDayAverageUse.Text = (((Double)(this.m通算消費電力量)) / 1000.0 / this.mDaysCount ).ToString("0.000");
-				this.textBoxStatDayAverageBuy.Text = (((Double)(this.m通算買電電力量)) / 1000.0 / this.mDaysCount ).ToString("0.000");
-				this.textBoxStatDayAveragePowerAmount.Text = (((Double)(this.m通算発電額)) / 100.0 / this.mDaysCount ).ToString("0.00");
-				this.textBoxStatDayAverageSaleAmount.Text = (((Double)(this.m通算売電額)) / 100.0 / this.mDaysCount ).ToString("0.00");
-				this.textBoxStatDayAverageSelfAmount.Text = (((Double)(this.m通算自給額)) / 100.0 / this.mDaysCount ).ToString("0.00");
-				this.textBoxStatDayAverageBuyAmount.Text = (((Double)(this.m通算買電額)) / 100.0 / this.mDaysCount ).ToString("0.00");
-				this.textBoxStatDayAveragePay.Text = (((Double)(this.m通算電気代)) / 100.0 / this.mDaysCount ).ToString("0.00");
+				this.textBoxStatDayAveragePower.Text = ( this.m通算発電電力量 / 1000.0 / this.mDaysCount ).ToString("0.000");
+				this.textBoxStatDayAverageSale.Text = ( this.m通算売電電力量 / 1000.0 / this.mDaysCount ).ToString("0.000");
+				this.textBoxStatDayAverageSelf.Text = ( this.m通算自給量 / 1000.0 / this.mDaysCount ).ToString("0.000");
+				this.textBoxStatDayAverageUse.Text = ( this.m通算消費電力量 / 1000.0 / this.mDaysCount ).ToString("0.000");
+				this.textBoxStatDayAverageBuy.Text = ( this.m通算買電電力量 / 1000.0 / this.mDaysCount ).ToString("0.000");
+				this.textBoxStatDayAveragePowerAmount.Text = ( this.m通算発電額 / 100.0 / this.mDaysCount ).ToString("0.00");
+				this.textBoxStatDayAverageSaleAmount.Text = ( this.m通算売電額 / 100.0 / this.mDaysCount ).ToString("0.00");
+				this.textBoxStatDayAverageSelfAmount.Text = ( this.m通算自給額 / 100.0 / this.mDaysCount ).ToString("0.00");
+				this.textBoxStatDayAverageBuyAmount.Text = ( this.m通算買電額 / 100.0 / this.mDaysCount ).ToString("0.00");
+				this.textBoxStatDayAveragePay.Text = ( this.m通算電気代 / 100.0 / this.mDaysCount ).ToString("0.00");
 			} catch {
 			}
 		}
@@ -516,16 +516,16 @@ namespace SolarPowerManager {
 			xDataReader.Close();
 			xDataReader.Dispose();
 
-			this.textBoxStatDayTotalBuy.Text = ( ( Double )( this.m通算買電電力量 ) / 1000.0 ).ToString( "0.000" );
-			this.textBoxStatDayTotalBuyAmount.Text = ( ( Double )( this.m通算買電額 ) / 100.0 ).ToString( "0.00" );
-			this.textBoxStatDayTotalPay.Text = ( ( Double )( this.m通算電気代 ) / 100.0 ).ToString( "0.00" );
-			this.textBoxStatDayTotalPower.Text = ( ( Double )( this.m通算発電電力量 ) / 1000.0 ).ToString( "0.000" );
-			this.textBoxStatDayTotalPowerAmount.Text = ( ( Double )( this.m通算発電額 ) / 100.0 ).ToString( "0.00" );
-			this.textBoxStatDayTotalSale.Text = ( ( Double )( this.m通算売電電力量 ) / 1000.0 ).ToString( "0.000" );
-			this.textBoxStatDayTotalSaleAmount.Text = ( ( Double )( this.m通算売電額 ) / 100.0 ).ToString( "0.00" );
-			this.textBoxStatDayTotalSelf.Text = ( ( Double )( this.m通算自給量 ) / 1000.0 ).ToString( "0.000" );
-			this.textBoxStatDayTotalSelfAmount.Text = ( ( Double )( this.m通算自給額 ) / 100.0 ).ToString( "0.00" );
-			this.textBoxStatDayTotalUse.Text = ( ( Double )( this.m通算消費電力量 ) / 1000.0 ).ToString( "0.000" );
+			this.textBoxStatDayTotalBuy.Text = ( this.m通算買電電力量 / 1000.0 ).ToString( "0.000" );
+			this.textBoxStatDayTotalBuyAmount.Text = ( this.m通算買電額 / 100.0 ).ToString( "0.00" );
+			this.textBoxStatDayTotalPay.Text = ( this.m通算電気代 / 100.0 ).ToString( "0.00" );
+			this.textBoxStatDayTotalPower.Text = ( this.m通算発電電力量 / 1000.0 ).ToString( "0.000" );
+			this.textBoxStatDayTotalPowerAmount.Text = ( this.m通算発電額 / 100.0 ).ToString( "0.00" );
+			this.textBoxStatDayTotalSale.Text = ( this.m通算売電電力量 / 1000.0 ).ToString( "0.000" );
+			this.textBoxStatDayTotalSaleAmount.Text = ( this.m通算売電額 / 100.0 ).ToString( "0.00" );
+			this.textBoxStatDayTotalSelf.Text = ( this.m通算自給量 / 1000.0 ).ToString( "0.000" );
+			this.textBoxStatDayTotalSelfAmount.Text = ( this.m通算自給額 / 100.0 ).ToString( "0.00" );
+			this.textBoxStatDayTotalUse.Text = ( this.m通算消費電力量 / 1000.0 ).ToString( "0.000" );
 			this.textBoxDaysCount.Text = this.mDaysCount.ToString();
 		}
 
