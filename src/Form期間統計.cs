@@ -141,11 +141,11 @@ namespace SolarPowerManager {
 
 			// Builds a yyyyMMdd number as text, for example 2023-04-05 becomes "20230405". It is
 			// concatenated into the SQL unquoted, so it compares as a number.
-			String aFromDate = this.dateTimePickerFromDate.Value.Year.ToString( "0000" ) + this.dateTimePickerFromDate.Value.Month.ToString( "00" ) + this.dateTimePickerFromDate.Value.Day.ToString( "00" );
-			String aToDate = this.dateTimePickerToDate.Value.Year.ToString( "0000" ) + this.dateTimePickerToDate.Value.Month.ToString( "00" ) + this.dateTimePickerToDate.Value.Day.ToString( "00" );
+			String xFromDate = this.dateTimePickerFromDate.Value.Year.ToString( "0000" ) + this.dateTimePickerFromDate.Value.Month.ToString( "00" ) + this.dateTimePickerFromDate.Value.Day.ToString( "00" );
+			String xToDate = this.dateTimePickerToDate.Value.Year.ToString( "0000" ) + this.dateTimePickerToDate.Value.Month.ToString( "00" ) + this.dateTimePickerToDate.Value.Day.ToString( "00" );
 			// 日間実績 keeps year-month and day in separate columns. 年月*100+日 rebuilds the same
 			// yyyyMMdd key, for example 202304*100+5 = 20230405.
-			String xWhere = " WHERE (`年月`*100+`日`)>=" + aFromDate + " AND (`年月`*100+`日`)<=" + aToDate;
+			String xWhere = " WHERE (`年月`*100+`日`)>=" + xFromDate + " AND (`年月`*100+`日`)<=" + xToDate;
 
 			this.mCommand.CommandText =
 				"SELECT COUNT(*) FROM `日間実績`" + xWhere;
@@ -167,7 +167,7 @@ namespace SolarPowerManager {
 			// Narrows the range to the first and last dates that actually have hourly records, and
 			// moves the pickers to match so the window shows the range really used.
 			Int64 xMinDateTime = 0;
-			String xWhereHour = " WHERE `年月日`>=" + aFromDate + " AND `年月日`<=" + aToDate;
+			String xWhereHour = " WHERE `年月日`>=" + xFromDate + " AND `年月日`<=" + xToDate;
 			this.mCommand.CommandText = "SELECT MIN(`年月日`) FROM `時間実績`" + xWhereHour;
 			xDataReader = this.mCommand.ExecuteReader();
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) ) {
@@ -178,7 +178,7 @@ namespace SolarPowerManager {
 			// 0 means MIN returned NULL because there are no hourly rows. The range and pickers
 			// are then left as chosen.
 			if( xMinDateTime > 0 ) {
-				aFromDate = xMinDateTime.ToString();
+				xFromDate = xMinDateTime.ToString();
 				// Splits yyyyMMdd back into parts, for example 20230405 gives year 2023, then
 				// (20230405 - 20230000) / 100 = 4, then 5 - 0 = day 5.
 				Int32 xYear = ( Int32 )( xMinDateTime / 10000 );
@@ -196,7 +196,7 @@ namespace SolarPowerManager {
 			xDataReader.Close();
 			xDataReader.Dispose();
 			if( xMaxDateTime > 0 ) {
-				aToDate = xMaxDateTime.ToString();
+				xToDate = xMaxDateTime.ToString();
 				Int32 xYear = ( Int32 )( xMaxDateTime / 10000 );
 				Int32 xMonth = ( Int32 )( ( xMaxDateTime - xYear * 10000 ) / 100 );
 				Int32 xDay = ( Int32 )( ( xMaxDateTime - xYear * 10000 - xMonth * 100 ) );
@@ -204,11 +204,11 @@ namespace SolarPowerManager {
 			}
 
 			// 総計 must run before 平均, because the averages read the totals it accumulates.
-			this.時間あたり( aFromDate, aToDate );
-			this.日あたり( aFromDate, aToDate );
-			this.総計( aFromDate, aToDate );
-			this.平均( aFromDate, aToDate );
-			this.各時発電量( aFromDate, aToDate );
+			this.時間あたり( xFromDate, xToDate );
+			this.日あたり( xFromDate, xToDate );
+			this.総計( xFromDate, xToDate );
+			this.平均( xFromDate, xToDate );
+			this.各時発電量( xFromDate, xToDate );
 		}
 
 		/// <summary>
