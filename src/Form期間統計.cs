@@ -313,10 +313,10 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
 				// The day comes from its own column and is padded to two digits, since 年月 only
 				// holds six digits.
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMaxPower.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMaxPowerDateTime.Text = xDateValue;
 			}
@@ -329,8 +329,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMinPower.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMinPowerDateTime.Text = xDateValue;
 			}
@@ -343,8 +343,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMaxSale.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMaxSaleDateTime.Text = xDateValue;
 			}
@@ -357,8 +357,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMinSale.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMinSaleDateTime.Text = xDateValue;
 			}
@@ -371,8 +371,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMaxSelf.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMaxSelfDateTime.Text = xDateValue;
 			}
@@ -385,8 +385,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMinSelf.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMinSelfDateTime.Text = xDateValue;
 			}
@@ -399,8 +399,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMaxUse.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMaxUseDateTime.Text = xDateValue;
 			}
@@ -413,8 +413,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMinUse.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMinUseDateTime.Text = xDateValue;
 			}
@@ -427,8 +427,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMaxBuy.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMaxBuyDateTime.Text = xDateValue;
 			}
@@ -441,8 +441,8 @@ namespace SolarPowerManager {
 			if( xDataReader.Read() && !xDataReader.IsDBNull( 0 ) && !xDataReader.IsDBNull( 1 ) && !xDataReader.IsDBNull( 2 ) ) {
 				Double xValue = ( Int64 )xDataReader[ 0 ];
 				xValue /= 1000.0;
-				String xDateTime = ( ( Int64 )xDataReader[ 1 ] ).ToString();
-				String xDateValue = xDateTime.Substring( 0, 4 ) + "/" + xDateTime.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
+				String xYearMonth = ( ( Int64 )xDataReader[ 1 ] ).ToString();
+				String xDateValue = xYearMonth.Substring( 0, 4 ) + "/" + xYearMonth.Substring( 4, 2 ) + "/" + ( ( Int64 )xDataReader[ 2 ] ).ToString( "00" );
 				this.textBoxStatDayMinBuy.Text = xValue.ToString( "0.000" );
 				this.textBoxStatDayMinBuyDateTime.Text = xDateValue;
 			}
