@@ -60,9 +60,9 @@ namespace SolarPowerManager
             }
 
             double db;
-            string dt;
-            string dyt;
-            string dmt;
+            string strYYYYMM;
+            string strYearMonth;
+            string strDay;
 
             //発電
             this.mCommand.CommandText = "SELECT MAX(`発電電力量`),`年月`,`日` FROM `日間実績`";
@@ -82,14 +82,14 @@ namespace SolarPowerManager
 
                 // `年月` is expected as a YYYYMM integer, e.g. 202405 becomes "2024/05". A value
                 // with fewer than six digits makes Substring throw.
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
                 // The day is zero-padded, e.g. 7 becomes "07", giving "2024/05/07".
-                dmt = ((long)reader[2]).ToString("00");
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMaxPower.Text = db.ToString("0.000");
-                this.textBoxStatDayMaxPowerDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMaxPowerDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             // mCommand is shared by every query, so each reader is closed before the command is
@@ -106,13 +106,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMinPower.Text = db.ToString("0.000");
-                this.textBoxStatDayMinPowerDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMinPowerDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
@@ -127,13 +127,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMaxSale.Text = db.ToString("0.000");
-                this.textBoxStatDayMaxSaleDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMaxSaleDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
@@ -147,13 +147,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMinSale.Text = db.ToString("0.000");
-                this.textBoxStatDayMinSaleDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMinSaleDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
@@ -168,13 +168,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMaxSelf.Text = db.ToString("0.000");
-                this.textBoxStatDayMaxSelfDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMaxSelfDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
@@ -188,13 +188,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMinSelf.Text = db.ToString("0.000");
-                this.textBoxStatDayMinSelfDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMinSelfDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
@@ -209,13 +209,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMaxUse.Text = db.ToString("0.000");
-                this.textBoxStatDayMaxUseDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMaxUseDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
@@ -229,13 +229,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMinUse.Text = db.ToString("0.000");
-                this.textBoxStatDayMinUseDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMinUseDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
@@ -250,13 +250,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMaxBuy.Text = db.ToString("0.000");
-                this.textBoxStatDayMaxBuyDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMaxBuyDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
@@ -270,13 +270,13 @@ namespace SolarPowerManager
                 db = (long)reader[0];
                 db = db / 1000;
 
-                dt = ((long)reader[1]).ToString();
+                strYYYYMM = ((long)reader[1]).ToString();
 
-                dyt = dt.Substring(0, 4) + "/" + dt.Substring(4, 2);
-                dmt = ((long)reader[2]).ToString("00");
+                strYearMonth = strYYYYMM.Substring(0, 4) + "/" + strYYYYMM.Substring(4, 2);
+                strDay = ((long)reader[2]).ToString("00");
 
                 this.textBoxStatDayMinBuy.Text = db.ToString("0.000");
-                this.textBoxStatDayMinBuyDateTime.Text = dyt + "/" + dmt;
+                this.textBoxStatDayMinBuyDateTime.Text = strYearMonth + "/" + strDay;
             }
 
             reader.Close();
