@@ -479,16 +479,16 @@ namespace SolarPowerManager
 					if (aElementTRs.Count > 24) {
 					
 						// 降水量、気温、日照時間、のカラムのインデックスを取得
-						HtmlElementCollection aElement1TRs = aElementTRs[0].GetElementsByTagName("TH");
-						if (aElement1TRs.Count >= 2) {
+						HtmlElementCollection aElementTHs = aElementTRs[0].GetElementsByTagName("TH");
+						if (aElementTHs.Count >= 2) {
 							// The first header cell's rowspan gives the number of header rows;
 							// data rows start at that index.
-							int dFirstRows = int.Parse(aElement1TRs[0].GetAttribute("rowspan"));
+							int dFirstRows = int.Parse(aElementTHs[0].GetAttribute("rowspan"));
 							int dTargetIndex降水量 = -1;
 							int dTargetIndex気温 = -1;
 							int dTargetIndex日照時間 = -1;
 							int dTempIndex = 0;
-							foreach (HtmlElement dTH in aElement1TRs) {
+							foreach (HtmlElement dTH in aElementTHs) {
 								if (dTH.InnerText.StartsWith("降水量")) {
 									dTargetIndex降水量 = dTempIndex;
 								} else
@@ -689,18 +689,18 @@ namespace SolarPowerManager
 				}
 				
 				// 降水量、気温、日照時間、のカラムのインデックスを取得
-				HtmlElementCollection aElement1TRs = aElementTRs[0].GetElementsByTagName("TH");
-				if (aElement1TRs.Count < 2) {
+				HtmlElementCollection aElementTHs = aElementTRs[0].GetElementsByTagName("TH");
+				if (aElementTHs.Count < 2) {
 					aWebBrowser.Dispose();
 					return;
 				}
 				
-				int dFirstRows = int.Parse(aElement1TRs[0].GetAttribute("rowspan"));
+				int dFirstRows = int.Parse(aElementTHs[0].GetAttribute("rowspan"));
 				int dTargetIndex降水量 = -1;
 				int dTargetIndex気温 = -1;
 				int dTargetIndex日照時間 = -1;
 				int dTempIndex = 0;
-				foreach (HtmlElement dTH in aElement1TRs) {
+				foreach (HtmlElement dTH in aElementTHs) {
 					if (dTH.InnerText.StartsWith("降水量")) {
 						dTargetIndex降水量 = dTempIndex;
 					} else
