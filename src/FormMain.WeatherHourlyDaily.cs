@@ -130,9 +130,9 @@ namespace SolarPowerManager
 	
 		// --------------------------------------------------------------------------------
 		/// <summary>
-		/// two days の日数を取得する
+		/// 二つの年月日の間の日数を取得する
 		/// </summary>
-		/// <returns>two days の日数</returns>
+		/// <returns>二つの年月日の間の日数</returns>
 		private int GetSpanDays(long aFromYYYYMMDD, long aToYYYYMMDD)
 		{
 			string aFromYYYYMMDD_Text = aFromYYYYMMDD.ToString();
@@ -156,9 +156,9 @@ namespace SolarPowerManager
 	
 		// --------------------------------------------------------------------------------
 		/// <summary>
-		/// two months の月数を取得する
+		/// 二つの年月の間の月数を取得する
 		/// </summary>
-		/// <returns>two months の月数</returns>
+		/// <returns>二つの年月の間の月数</returns>
 		private int GetSpanMonths(long aFromYYYYMM, long aToYYYYMM)
 		{
 			int dFromYYYY = (int)aFromYYYYMM / 100;
