@@ -37,17 +37,17 @@ namespace SolarPowerManager
 			// The loop runs from min up to the value from GetLastMonth, both in YYYYMM form, one
 			// page download per year visited.
 			long max = GetLastMonth();
-			long day = min;
+			long yearMonth = min;
 			int count = 0;
 			int spanMonths = GetSpanMonths( min, max );
-			while ( day <= max ) {
+			while ( yearMonth <= max ) {
 				count++;
 				textBoxProgress2.Text = count.ToString( "000" ) + "/" + spanMonths.ToString( "000" );
 				textBoxProgress2.Update();
 
-				// day is YYYYMM, so 202403 gives year 2024 and month 3.
-				long year = day / 100;
-				long month = day - year * 100;
+				// yearMonth is YYYYMM, so 202403 gives year 2024 and month 3.
+				long year = yearMonth / 100;
+				long month = yearMonth - year * 100;
 				string rawHtml = "";
 				Encoding e = Encoding.UTF8;
 				WebClient wc = new WebClient();
@@ -124,7 +124,7 @@ namespace SolarPowerManager
 				}
 
 				if ( precipitation != -1 && temperature != -1 && sunlight != -1 ) {
-					// Rows start at the month held in day, counted past the header rows: with
+					// Rows start at the month held in yearMonth, counted past the header rows: with
 					// baseRow 2 and month 3 the first row read is 4, the March row.
 					for ( int row = baseRow + (int)month - 1; row < trCollection.Count; row++ ) {
 						HtmlElement tr = trCollection[ row ];
@@ -153,7 +153,7 @@ namespace SolarPowerManager
 							}
 							catch {
 							}
-							// The month stored comes from the row position, not from day, so it
+							// The month stored comes from the row position, not from yearMonth, so it
 							// matches the row actually read.
 							int _month = row - baseRow + 1;
 							string key = " WHERE `年`=" + year + " AND `月`=" + _month;
@@ -183,20 +183,20 @@ namespace SolarPowerManager
 									_sunlight + ")";
 								mCommand.ExecuteNonQuery();
 							}
-							// day advances only after a data row is stored; a year whose rows are
+							// yearMonth advances only after a data row is stored; a year whose rows are
 							// not all stored is passed over after this loop.
-							day = this.AddMonths( day, 1 );
+							yearMonth = this.AddMonths( yearMonth, 1 );
 							// Stops at the last month wanted, which may fall partway through the
 							// year's table.
-							if ( day > max ) {
+							if ( yearMonth > max ) {
 								break;
 							}
 						}
 					}
 					// Rows that do not line up leave the rest of the year unstored; the update
 					// goes on with the next year instead of fetching this one again.
-					if ( day / 100 == year ) {
-						day = ( year + 1 ) * 100 + 1;
+					if ( yearMonth / 100 == year ) {
+						yearMonth = ( year + 1 ) * 100 + 1;
 					}
 					wb.Dispose();
 				}
