@@ -104,26 +104,26 @@ namespace SolarPowerManager
 				// The first header's rowspan gives the number of header rows above the first data
 				// row.
 				int baseRow = int.Parse( thCollection[ 0 ].GetAttribute( "rowspan" ) );
-				int precipitation = -1;
-				int temperature = -1;
-				int sunlight = -1;
+				int precipitationColumn = -1;
+				int temperatureColumn = -1;
+				int sunlightColumn = -1;
 				int i = 0;
 				foreach ( HtmlElement th in thCollection ) {
 					if ( th.InnerText.StartsWith( "降水量" ) ) {
-						precipitation = i;
+						precipitationColumn = i;
 					}
 					else if ( th.InnerText.StartsWith( "気温" ) ) {
-						temperature = i;
+						temperatureColumn = i;
 					}
 					else if ( th.InnerText.StartsWith( "日照" ) ) {
-						sunlight = i;
+						sunlightColumn = i;
 					}
 					// The index advances by each header's colspan, so a header that spans several
 					// columns moves later headers to the TD position they cover.
 					i += GetColspanValue( th );
 				}
 
-				if ( precipitation != -1 && temperature != -1 && sunlight != -1 ) {
+				if ( precipitationColumn != -1 && temperatureColumn != -1 && sunlightColumn != -1 ) {
 					// Rows start at the month held in yearMonth, counted past the header rows: with
 					// baseRow 2 and month 3 the first row read is 4, the March row.
 					for ( int row = baseRow + (int)month - 1; row < trCollection.Count; row++ ) {
@@ -135,21 +135,21 @@ namespace SolarPowerManager
 							// Trailing ')' and ']' are cut so a value with that mark still parses;
 							// a cell that still fails to parse is stored as 0.
 							char[] ends = { ')', ']' };
-							float _precipitation = 0;
-							float _temperature = 0;
-							float _sunlight = 0;
+							float precipitation = 0;
+							float temperature = 0;
+							float sunlight = 0;
 							try {
-								_precipitation = float.Parse( tdCollection[ precipitation ].InnerText.TrimEnd( ends ) );
+								precipitation = float.Parse( tdCollection[ precipitationColumn ].InnerText.TrimEnd( ends ) );
 							}
 							catch {
 							}
 							try {
-								_temperature = float.Parse( tdCollection[ temperature ].InnerText.TrimEnd( ends ) );
+								temperature = float.Parse( tdCollection[ temperatureColumn ].InnerText.TrimEnd( ends ) );
 							}
 							catch {
 							}
 							try {
-								_sunlight = float.Parse( tdCollection[ sunlight ].InnerText.TrimEnd( ends ) );
+								sunlight = float.Parse( tdCollection[ sunlightColumn ].InnerText.TrimEnd( ends ) );
 							}
 							catch {
 							}
@@ -168,9 +168,9 @@ namespace SolarPowerManager
 							if ( found ) {
 								mCommand.CommandText =
 									"UPDATE `気象月間実績` SET" +
-									" `降水量`=" + _precipitation +
-									",`気温`=" + _temperature +
-									",`日照時間`=" + _sunlight + key;
+									" `降水量`=" + precipitation +
+									",`気温`=" + temperature +
+									",`日照時間`=" + sunlight + key;
 								mCommand.ExecuteNonQuery();
 							}
 							else {
@@ -178,9 +178,9 @@ namespace SolarPowerManager
 									"INSERT INTO `気象月間実績`(`年`,`月`,`降水量`,`気温`,`日照時間`)VALUES(" +
 									year + "," +
 									_month + "," +
-									_precipitation + "," +
-									_temperature + "," +
-									_sunlight + ")";
+									precipitation + "," +
+									temperature + "," +
+									sunlight + ")";
 								mCommand.ExecuteNonQuery();
 							}
 							// yearMonth advances only after a data row is stored; a year whose rows are
@@ -268,31 +268,31 @@ namespace SolarPowerManager
 				HtmlElementCollection thCollection = trCollection[ 0 ].GetElementsByTagName( "TH" );
 				if ( thCollection.Count >= 2 ) {
 					int baseRow = int.Parse( thCollection[ 0 ].GetAttribute( "rowspan" ) );
-					int _year = -1;
-					int precipitation = -1;
-					int temperature = -1;
-					int sunlight = -1;
+					int yearColumn = -1;
+					int precipitationColumn = -1;
+					int temperatureColumn = -1;
+					int sunlightColumn = -1;
 					int i = 0;
 					foreach ( HtmlElement th in thCollection ) {
 						if ( th.InnerText.StartsWith( "年" ) ) {
-							_year = i;
+							yearColumn = i;
 						}
 						else if ( th.InnerText.StartsWith( "降水量" ) ) {
-							precipitation = i;
+							precipitationColumn = i;
 						}
 						else if ( th.InnerText.StartsWith( "気温" ) ) {
-							temperature = i;
+							temperatureColumn = i;
 						}
 						else if ( th.InnerText.StartsWith( "日照" ) ) {
-							sunlight = i;
+							sunlightColumn = i;
 						}
 						i += GetColspanValue( th );
 					}
 
 					// All four columns must be found; a page lacking the sunshine column stores
 					// nothing.
-					if ( _year != -1 && precipitation != -1 && temperature != -1 ) {
-						if ( sunlight == -1 ) { wb.Dispose(); return; }
+					if ( yearColumn != -1 && precipitationColumn != -1 && temperatureColumn != -1 ) {
+						if ( sunlightColumn == -1 ) { wb.Dispose(); return; }
 						// Every row of the yearly table is visited; rows for years before the
 						// wanted year are skipped by the check below.
 						for ( int row = baseRow; row < trCollection.Count; row++ ) {
@@ -305,13 +305,13 @@ namespace SolarPowerManager
 							if ( i == tdCollection.Count ) {
 								char[] ends = { ')', ']' };
 								long _year_value = 0;
-								float _precipitation = 0;
-								float _temperature = 0;
-								float _sunlight = 0;
+								float precipitation = 0;
+								float temperature = 0;
+								float sunlight = 0;
 								// A row whose year cell cannot be parsed has no year to be
 								// stored under and is skipped, as are rows before the wanted year.
 								try {
-									_year_value = long.Parse( tdCollection[ _year ].InnerText );
+									_year_value = long.Parse( tdCollection[ yearColumn ].InnerText );
 								}
 								catch {
 									continue;
@@ -320,17 +320,17 @@ namespace SolarPowerManager
 									continue;
 								}
 								try {
-									_precipitation = float.Parse( tdCollection[ precipitation ].InnerText.TrimEnd( ends ) );
+									precipitation = float.Parse( tdCollection[ precipitationColumn ].InnerText.TrimEnd( ends ) );
 								}
 								catch {
 								}
 								try {
-									_temperature = float.Parse( tdCollection[ temperature ].InnerText.TrimEnd( ends ) );
+									temperature = float.Parse( tdCollection[ temperatureColumn ].InnerText.TrimEnd( ends ) );
 								}
 								catch {
 								}
 								try {
-									_sunlight = float.Parse( tdCollection[ sunlight ].InnerText.TrimEnd( ends ) );
+									sunlight = float.Parse( tdCollection[ sunlightColumn ].InnerText.TrimEnd( ends ) );
 								}
 								catch {
 								}
@@ -346,18 +346,18 @@ namespace SolarPowerManager
 								if ( found ) {
 									mCommand.CommandText =
 										"UPDATE `気象年間実績` SET" +
-										" `降水量`=" + _precipitation +
-										",`気温`=" + _temperature +
-										",`日照時間`=" + _sunlight + key;
+										" `降水量`=" + precipitation +
+										",`気温`=" + temperature +
+										",`日照時間`=" + sunlight + key;
 									mCommand.ExecuteNonQuery();
 								}
 								else {
 									mCommand.CommandText =
 										"INSERT INTO `気象年間実績`(`年`,`降水量`,`気温`,`日照時間`)VALUES(" +
 										_year_value + "," +
-										_precipitation + "," +
-										_temperature + "," +
-										_sunlight + ")";
+										precipitation + "," +
+										temperature + "," +
+										sunlight + ")";
 									mCommand.ExecuteNonQuery();
 								}
 								if ( _year_value >= max ) {
