@@ -155,8 +155,8 @@ namespace SolarPowerManager
 							}
 							// The month stored comes from the row position, not from yearMonth, so it
 							// matches the row actually read.
-							int _month = row - baseRow + 1;
-							string key = " WHERE `年`=" + year + " AND `月`=" + _month;
+							int rowMonth = row - baseRow + 1;
+							string key = " WHERE `年`=" + year + " AND `月`=" + rowMonth;
 							mCommand.CommandText =
 								"SELECT * FROM `気象月間実績`" + key;
 							SQLiteDataReader reader = mCommand.ExecuteReader();
@@ -177,7 +177,7 @@ namespace SolarPowerManager
 								mCommand.CommandText =
 									"INSERT INTO `気象月間実績`(`年`,`月`,`降水量`,`気温`,`日照時間`)VALUES(" +
 									year + "," +
-									_month + "," +
+									rowMonth + "," +
 									precipitation + "," +
 									temperature + "," +
 									sunlight + ")";
@@ -304,19 +304,19 @@ namespace SolarPowerManager
 							HtmlElementCollection tdCollection = tr.GetElementsByTagName( "TD" );
 							if ( i == tdCollection.Count ) {
 								char[] ends = { ')', ']' };
-								long _year_value = 0;
+								long rowYear = 0;
 								float precipitation = 0;
 								float temperature = 0;
 								float sunlight = 0;
 								// A row whose year cell cannot be parsed has no year to be
 								// stored under and is skipped, as are rows before the wanted year.
 								try {
-									_year_value = long.Parse( tdCollection[ yearColumn ].InnerText );
+									rowYear = long.Parse( tdCollection[ yearColumn ].InnerText );
 								}
 								catch {
 									continue;
 								}
-								if ( year > _year_value ) {
+								if ( year > rowYear ) {
 									continue;
 								}
 								try {
@@ -336,7 +336,7 @@ namespace SolarPowerManager
 								}
 								// The key is the year read from the row, so a table that starts
 								// later than min still stores each year under its own year.
-								string key = " WHERE `年`=" + _year_value;
+								string key = " WHERE `年`=" + rowYear;
 								mCommand.CommandText =
 									"SELECT * FROM `気象年間実績`" + key;
 								SQLiteDataReader reader = mCommand.ExecuteReader();
@@ -354,13 +354,13 @@ namespace SolarPowerManager
 								else {
 									mCommand.CommandText =
 										"INSERT INTO `気象年間実績`(`年`,`降水量`,`気温`,`日照時間`)VALUES(" +
-										_year_value + "," +
+										rowYear + "," +
 										precipitation + "," +
 										temperature + "," +
 										sunlight + ")";
 									mCommand.ExecuteNonQuery();
 								}
-								if ( _year_value >= max ) {
+								if ( rowYear >= max ) {
 									break;
 								}
 							}
