@@ -107,20 +107,20 @@ namespace SolarPowerManager
 				int precipitationColumn = -1;
 				int temperatureColumn = -1;
 				int sunlightColumn = -1;
-				int i = 0;
+				int columnCount = 0;
 				foreach ( HtmlElement th in thCollection ) {
 					if ( th.InnerText.StartsWith( "降水量" ) ) {
-						precipitationColumn = i;
+						precipitationColumn = columnCount;
 					}
 					else if ( th.InnerText.StartsWith( "気温" ) ) {
-						temperatureColumn = i;
+						temperatureColumn = columnCount;
 					}
 					else if ( th.InnerText.StartsWith( "日照" ) ) {
-						sunlightColumn = i;
+						sunlightColumn = columnCount;
 					}
 					// The index advances by each header's colspan, so a header that spans several
 					// columns moves later headers to the TD position they cover.
-					i += GetColspanValue( th );
+					columnCount += GetColspanValue( th );
 				}
 
 				if ( precipitationColumn != -1 && temperatureColumn != -1 && sunlightColumn != -1 ) {
@@ -131,7 +131,7 @@ namespace SolarPowerManager
 						HtmlElementCollection tdCollection = tr.GetElementsByTagName( "TD" );
 						// Only rows whose cell count equals the summed header colspans are data
 						// rows, so the header indexes line up with the TD indexes.
-						if ( i == tdCollection.Count ) {
+						if ( columnCount == tdCollection.Count ) {
 							// Trailing ')' and ']' are cut so a value with that mark still parses;
 							// a cell that still fails to parse is stored as 0.
 							char[] ends = { ')', ']' };
@@ -272,21 +272,21 @@ namespace SolarPowerManager
 					int precipitationColumn = -1;
 					int temperatureColumn = -1;
 					int sunlightColumn = -1;
-					int i = 0;
+					int columnCount = 0;
 					foreach ( HtmlElement th in thCollection ) {
 						if ( th.InnerText.StartsWith( "年" ) ) {
-							yearColumn = i;
+							yearColumn = columnCount;
 						}
 						else if ( th.InnerText.StartsWith( "降水量" ) ) {
-							precipitationColumn = i;
+							precipitationColumn = columnCount;
 						}
 						else if ( th.InnerText.StartsWith( "気温" ) ) {
-							temperatureColumn = i;
+							temperatureColumn = columnCount;
 						}
 						else if ( th.InnerText.StartsWith( "日照" ) ) {
-							sunlightColumn = i;
+							sunlightColumn = columnCount;
 						}
-						i += GetColspanValue( th );
+						columnCount += GetColspanValue( th );
 					}
 
 					// All four columns must be found; a page lacking the sunshine column stores
@@ -302,7 +302,7 @@ namespace SolarPowerManager
 							textBoxProgress2.Update();
 							HtmlElement tr = trCollection[ row ];
 							HtmlElementCollection tdCollection = tr.GetElementsByTagName( "TD" );
-							if ( i == tdCollection.Count ) {
+							if ( columnCount == tdCollection.Count ) {
 								char[] ends = { ')', ']' };
 								long rowYear = 0;
 								float precipitation = 0;
