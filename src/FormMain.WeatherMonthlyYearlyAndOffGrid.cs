@@ -52,7 +52,7 @@ namespace SolarPowerManager
 				Encoding e = Encoding.UTF8;
 				WebClient wc = new WebClient();
 				// aType selects the page variant: "a1" or "s1", as chosen in
-				// buttonGetWeatherData_Click.
+				// ToolStripMenuItem気象データ取得_Click.
 				string yearUrl = Properties.Settings.Default.WeatherSiteUrl + "view/monthly_" + aType + ".php?prec_no=" + aPrecNo + "&block_no=" + aBlockNo + "&year=" + year.ToString( "0000" );
 				byte[] bytes;
 				try {
