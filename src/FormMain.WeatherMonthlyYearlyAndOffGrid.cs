@@ -19,7 +19,7 @@ namespace SolarPowerManager
 			Warning,
 		};
 
-		#region 断面
+		#region 気象月間・年間実績
 
 		/// <summary>
 		/// 気象月間実績テーブルを更新する。
