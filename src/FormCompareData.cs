@@ -842,11 +842,11 @@ namespace SolarPowerManager
 		#region ユーザーイベント
 		private void buttonCompareDataCalc_Click(object sender, System.EventArgs e)
 		{
-			double dD = 0;
+			double dTaxIncludedPercent = 0;
 			try {
-				// dD holds 100 plus the tax percent, for example 108 for a tax of 8. Any text that
+				// dTaxIncludedPercent holds 100 plus the tax percent, for example 108 for a tax of 8. Any text that
 				// is not a whole number stops the calculation here.
-				dD = int.Parse(textBoxCompareDataTax.Text) + 100;
+				dTaxIncludedPercent = int.Parse(textBoxCompareDataTax.Text) + 100;
 			}
 			catch {
 				MessageBox.Show(@"消費税が不正です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -882,7 +882,7 @@ namespace SolarPowerManager
 				dSalePrice += (long)aDataReader["売電額"]     / 100.0;
 				// Buy amounts are also in hundredths, and the tax is added as well. For example,
 				// 12345 × 108 / 10000 = 133.3260.
-				dBuyPrice  += (long)aDataReader["買電額"]     * dD / 10000.0; // *** 割り増し計算 ***
+				dBuyPrice  += (long)aDataReader["買電額"]     * dTaxIncludedPercent / 10000.0; // *** 割り増し計算 ***
 			}
 			// The reader is closed before mCommand can be used again, because the same command is
 			// shared.
