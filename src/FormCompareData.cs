@@ -853,19 +853,19 @@ namespace SolarPowerManager
 				textBoxCompareDataTax.Focus();
 				return;
 			}
-			string szDateFrom = dateTimePickerCompareDataFrom.Value.Year.ToString("0000") + dateTimePickerCompareDataFrom.Value.Month.ToString("00");
-			string szDateTo   = dateTimePickerCompareDataTo.Value.Year.ToString("0000")   + dateTimePickerCompareDataTo.Value.Month.ToString("00");
+			string szMonthFrom = dateTimePickerCompareDataFrom.Value.Year.ToString("0000") + dateTimePickerCompareDataFrom.Value.Month.ToString("00");
+			string szMonthTo   = dateTimePickerCompareDataTo.Value.Year.ToString("0000")   + dateTimePickerCompareDataTo.Value.Month.ToString("00");
 			// This query only narrows the rows down to whole months, with 年月 in yyyymm form. The
 			// day-level limits are applied in the loop below.
-			mCommand.CommandText = "SELECT * FROM `日間実績` WHERE `年月`>=" + szDateFrom + " AND `年月`<=" + szDateTo;
+			mCommand.CommandText = "SELECT * FROM `日間実績` WHERE `年月`>=" + szMonthFrom + " AND `年月`<=" + szMonthTo;
 			SQLiteDataReader aDataReader = mCommand.ExecuteReader();
 			double dSale = 0, dBuy = 0, dSalePrice = 0, dBuyPrice = 0;
 			while (aDataReader.Read()) {
 				// 年月 is split into its parts. For example, 202305 gives the year 2023 and the
 				// month 5.
-				long lDate = (long)aDataReader["年月"];
-				long lYear  = lDate / 100;
-				long lMonth = lDate - lYear * 100;
+				long lYearMonth = (long)aDataReader["年月"];
+				long lYear  = lYearMonth / 100;
+				long lMonth = lYearMonth - lYear * 100;
 				long lDay   = (long)aDataReader["日"];
 				DateTime aDateTime = new DateTime((int)lYear, (int)lMonth, (int)lDay);
 				// Days before the From date are skipped. The time part of From is removed, so the
