@@ -800,9 +800,9 @@ namespace SolarPowerManager
 			if(mVScrollBar.Visible == false) {
 				// Two pixels are taken off the height for the grid's border, so the bar sits
 				// inside the frame.
-				int ii = 2; // 枠線の太さ
+				int iBorderWidth = 2; // 枠線の太さ
 				mVScrollBar.Location = new Point(dataGridViewCompareData.ClientRectangle.Width - mVScrollBar.Width, 0);
-				mVScrollBar.Size = new Size(mVScrollBar.Width, dataGridViewCompareData.ClientRectangle.Height - ii);
+				mVScrollBar.Size = new Size(mVScrollBar.Width, dataGridViewCompareData.ClientRectangle.Height - iBorderWidth);
 				mVScrollBar.Show();
 			}
 		}
