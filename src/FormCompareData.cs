@@ -1178,8 +1178,8 @@ namespace SolarPowerManager
 			try {
 				double dSale  = double.Parse(textBoxCompareDataMonitorSalePrice.Text);
 				double dBuy   = double.Parse(textBoxCompareDataMonitorBuyPrice.Text);
-				double dPower = double.Parse(textBoxCompareDataPowerBase.Text);
-				textBoxCompareDataMonitorTotal.Text = (dPower + dBuy - dSale).ToString("0.00");
+				double dPowerBase = double.Parse(textBoxCompareDataPowerBase.Text);
+				textBoxCompareDataMonitorTotal.Text = (dPowerBase + dBuy - dSale).ToString("0.00");
 			}
 			catch {
 				// If any of the three fields is empty or not a number, the total is left blank
