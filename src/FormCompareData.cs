@@ -8,7 +8,7 @@ using System.Data.SQLite;
 namespace SolarPowerManager
 {
 	/// <summary>
-	/// Summary description for Form_CompareData.
+	/// Summary description for FormCompareData.
 	/// </summary>
 	public class FormCompareData : System.Windows.Forms.Form
 	{
