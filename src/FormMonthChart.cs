@@ -161,10 +161,10 @@ namespace SolarPowerManager
         /// <returns></returns>
         private long AddMonths(long aYYYYMM, int aMonths)
         {
-            string lMonth = aYYYYMM.ToString();
-            int lYear = int.Parse(lMonth.Substring(0, 4));
-            int lMonth_ = int.Parse(lMonth.Substring(4, 2));
-            DateTime lDateTime = new DateTime(lYear, lMonth_, 1);
+            string lYYYYMM = aYYYYMM.ToString();
+            int lYear = int.Parse(lYYYYMM.Substring(0, 4));
+            int lMonth = int.Parse(lYYYYMM.Substring(4, 2));
+            DateTime lDateTime = new DateTime(lYear, lMonth, 1);
             lDateTime = lDateTime.AddMonths(aMonths);
             // DateTime handles the year change, so 202401 with -1 gives 202312.
             return lDateTime.Year * 100 + lDateTime.Month;
