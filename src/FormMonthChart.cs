@@ -135,8 +135,8 @@ namespace SolarPowerManager
                 {
                     // Consumed and bought energy are negated so their bars hang below zero, while
                     // generated and sold energy stand above it.
-                    lList消費.Add((long)lReader_["日"], -(double)(long)lReader_["消費電力量"] / 1000.0);
-                    lList買電.Add((long)lReader_["日"], -(double)(long)lReader_["買電電力量"] / 1000.0);
+                    lList消費.Add((long)lReader_["日"], -(long)lReader_["消費電力量"] / 1000.0);
+                    lList買電.Add((long)lReader_["日"], -(long)lReader_["買電電力量"] / 1000.0);
                 }
             }
             lReader_.Close();
