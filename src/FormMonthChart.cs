@@ -177,14 +177,14 @@ namespace SolarPowerManager
         {
             // Prev and Next are enabled only when the neighbouring month has at least one row of
             // daily data.
-            long lMonth = AddMonths(mYYYYMM, -1);
-            mCommand.CommandText = "SELECT * FROM `日間実績` WHERE `年月`=" + lMonth;
+            long lYYYYMM = AddMonths(mYYYYMM, -1);
+            mCommand.CommandText = "SELECT * FROM `日間実績` WHERE `年月`=" + lYYYYMM;
             SQLiteDataReader lReader = mCommand.ExecuteReader();
             buttonPrev.Enabled = lReader.Read();
             lReader.Close();
             lReader.Dispose();
-            lMonth = AddMonths(mYYYYMM, 1);
-            mCommand.CommandText = "SELECT * FROM `日間実績` WHERE `年月`=" + lMonth;
+            lYYYYMM = AddMonths(mYYYYMM, 1);
+            mCommand.CommandText = "SELECT * FROM `日間実績` WHERE `年月`=" + lYYYYMM;
             lReader = mCommand.ExecuteReader();
             buttonNext.Enabled = lReader.Read();
             lReader.Close();
