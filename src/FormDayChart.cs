@@ -103,11 +103,11 @@ namespace SolarPowerManager
         /// <returns></returns>
         private long AddDays(long aYYYYMMDD, int aDays)
         {
-            string lDay = aYYYYMMDD.ToString();
-            int lYear = int.Parse(lDay.Substring(0, 4));
-            int lMonth = int.Parse(lDay.Substring(4, 2));
-            int lDay_ = int.Parse(lDay.Substring(6, 2));
-            DateTime lDateTime = new DateTime(lYear, lMonth, lDay_);
+            string lYYYYMMDD = aYYYYMMDD.ToString();
+            int lYear = int.Parse(lYYYYMMDD.Substring(0, 4));
+            int lMonth = int.Parse(lYYYYMMDD.Substring(4, 2));
+            int lDay = int.Parse(lYYYYMMDD.Substring(6, 2));
+            DateTime lDateTime = new DateTime(lYear, lMonth, lDay);
             lDateTime = lDateTime.AddDays(aDays);
             // DateTime handles the month and year change, so 20240101 with -1 gives 20231231.
             return lDateTime.Year * 10000 + lDateTime.Month * 100 + lDateTime.Day;
