@@ -80,8 +80,8 @@ namespace SolarPowerManager
                 lList売電.Add((long)lReader["時刻"], (long)lReader["売電電力量"] / 1000.0);
                 // Consumed and bought energy are negated so their bars hang below zero, while
                 // generated and sold energy stand above it.
-                lList消費.Add((long)lReader["時刻"], -(double)(long)lReader["消費電力量"] / 1000.0);
-                lList買電.Add((long)lReader["時刻"], -(double)(long)lReader["買電電力量"] / 1000.0);
+                lList消費.Add((long)lReader["時刻"], -(long)lReader["消費電力量"] / 1000.0);
+                lList買電.Add((long)lReader["時刻"], -(long)lReader["買電電力量"] / 1000.0);
             }
             lReader.Close();
             lReader.Dispose();
