@@ -43,10 +43,10 @@ namespace SolarPowerManager {
 		/// so 2000 with -1 gives 1999.
 		/// </summary>
 		private long AddYears(long aYYYY, int aYears) {
-			int num = (int)aYYYY;
-			DateTime dateTime = new DateTime(num, 1, 1);
-			dateTime = dateTime.AddYears(aYears);
-			return (long)dateTime.Year;
+			int lYear = (int)aYYYY;
+			DateTime lDateTime = new DateTime(lYear, 1, 1);
+			lDateTime = lDateTime.AddYears(aYears);
+			return (long)lDateTime.Year;
 		}
 
 		private void buttonNext_Click(object sender, EventArgs e) {
@@ -73,15 +73,15 @@ namespace SolarPowerManager {
 		}
 
 		private void CreateChart() {
-			SQLiteDataReader num;
+			SQLiteDataReader lReader;
 			// Probes for a sunshine row for this year. Any failure, such as a missing table,
 			// disables the option instead of aborting the chart.
 			try {
 				this.mCommand.CommandText = string.Concat("SELECT `\u65E5\u7167\u6642\u9593` FROM `\u6C17\u8C61\u6708\u9593\u5B9F\u7E3E` WHERE `\u5E74`=", this.mYYYY);
-				num = this.mCommand.ExecuteReader();
-				this.checkBox日照時間と発電量.Enabled = num.Read();
-				num.Close();
-				num.Dispose();
+				lReader = this.mCommand.ExecuteReader();
+				this.checkBox日照時間と発電量.Enabled = lReader.Read();
+				lReader.Close();
+				lReader.Dispose();
 			} catch {
 				this.checkBox日照時間と発電量.Enabled = false;
 			}
@@ -91,72 +91,72 @@ namespace SolarPowerManager {
 				this.checkBox日照時間と発電量.Checked = false;
 				return;
 			}
-			string str = this.mYYYY.ToString();
-			str = string.Concat(str, "年");
-			GraphPane masterPane = this.zedGraphControl1.GraphPane;
-			masterPane.Title.Text = string.Concat(str, "の実績グラフ");
-			masterPane.XAxis.Title.Text = "月";
-			masterPane.XAxis.Scale.MajorStep = 1;
-			masterPane.XAxis.Scale.MinorStep = 1;
-			masterPane.XAxis.Scale.Min = 1;
-			masterPane.XAxis.Scale.Max = 12;
-			masterPane.YAxis.Scale.MagAuto = false;
-			masterPane.YAxis.Title.Text = "電力量(kWh)";
-			masterPane.Chart.Fill = new Fill(Color.White, Color.FromArgb(220, 220, 255), 45f);
-			masterPane.Fill = new Fill(Color.White, Color.FromArgb(255, 255, 255), 45f);
+			string lYYYY年 = this.mYYYY.ToString();
+			lYYYY年 = string.Concat(lYYYY年, "年");
+			GraphPane lGraphPane = this.zedGraphControl1.GraphPane;
+			lGraphPane.Title.Text = string.Concat(lYYYY年, "の実績グラフ");
+			lGraphPane.XAxis.Title.Text = "月";
+			lGraphPane.XAxis.Scale.MajorStep = 1;
+			lGraphPane.XAxis.Scale.MinorStep = 1;
+			lGraphPane.XAxis.Scale.Min = 1;
+			lGraphPane.XAxis.Scale.Max = 12;
+			lGraphPane.YAxis.Scale.MagAuto = false;
+			lGraphPane.YAxis.Title.Text = "電力量(kWh)";
+			lGraphPane.Chart.Fill = new Fill(Color.White, Color.FromArgb(220, 220, 255), 45f);
+			lGraphPane.Fill = new Fill(Color.White, Color.FromArgb(255, 255, 255), 45f);
 			if (this.checkBox日照時間と発電量.Checked) {
-				masterPane.Y2Axis.IsVisible = true;
-				masterPane.Y2Axis.Title.Text = "日照時間(h)";
-				masterPane.Y2Axis.MinorTic.IsOpposite = false;
-				masterPane.Y2Axis.MajorTic.IsOpposite = false;
-				masterPane.Y2Axis.Title.FontSpec.FontColor = Color.Orange;
-				masterPane.Y2Axis.Scale.FontSpec.FontColor = Color.Orange;
-				PointPairList pointPairLists = new PointPairList();
+				lGraphPane.Y2Axis.IsVisible = true;
+				lGraphPane.Y2Axis.Title.Text = "日照時間(h)";
+				lGraphPane.Y2Axis.MinorTic.IsOpposite = false;
+				lGraphPane.Y2Axis.MajorTic.IsOpposite = false;
+				lGraphPane.Y2Axis.Title.FontSpec.FontColor = Color.Orange;
+				lGraphPane.Y2Axis.Scale.FontSpec.FontColor = Color.Orange;
+				PointPairList lList日照 = new PointPairList();
 				this.mCommand.CommandText = string.Concat("SELECT `月`,`日照時間` FROM `気象月間実績` WHERE `年`=", this.mYYYY);
-				num = this.mCommand.ExecuteReader();
-				while (num.Read()) {
+				lReader = this.mCommand.ExecuteReader();
+				while (lReader.Read()) {
 					// The month is read as an integer and the hours as a double. A column stored
 					// with another type makes these casts throw.
-					pointPairLists.Add((double)((long)((object)num[0])), (double)num[1]);
+					lList日照.Add((double)((long)((object)lReader[0])), (double)lReader[1]);
 				}
-				num.Close();
-				num.Dispose();
-				LineItem lineItem = masterPane.AddCurve("日照時間", pointPairLists, Color.Orange, SymbolType.Circle);
-				lineItem.IsY2Axis = true;
-				lineItem.Line.Width = 1.5f;
-				lineItem.Line.Color = Color.Orange;
-				lineItem.Symbol.Fill = new Fill(Color.Orange);
-				lineItem.Symbol.Size = 8f;
+				lReader.Close();
+				lReader.Dispose();
+				LineItem lCurve = lGraphPane.AddCurve("日照時間", lList日照, Color.Orange, SymbolType.Circle);
+				lCurve.IsY2Axis = true;
+				lCurve.Line.Width = 1.5f;
+				lCurve.Line.Color = Color.Orange;
+				lCurve.Symbol.Fill = new Fill(Color.Orange);
+				lCurve.Symbol.Size = 8f;
 			}
-			PointPairList pointPairList = new PointPairList();
-			PointPairList pointPairList1 = new PointPairList();
-			PointPairList pointPairList2 = new PointPairList();
-			PointPairList pointPairList3 = new PointPairList();
+			PointPairList lList発電 = new PointPairList();
+			PointPairList lList消費 = new PointPairList();
+			PointPairList lList売電 = new PointPairList();
+			PointPairList lList買電 = new PointPairList();
 			this.mCommand.CommandText = string.Concat("SELECT * FROM `月間実績` WHERE `年`=", this.mYYYY);
-			num = this.mCommand.ExecuteReader();
-			while (num.Read()) {
+			lReader = this.mCommand.ExecuteReader();
+			while (lReader.Read()) {
 				// Stored values are divided by 1000 for the kWh axis, so 12345 becomes 12.345.
-				pointPairList.Add((double)((long)num["月"]), (double)((long)num["発電電力量"]) / 1000);
-				pointPairList2.Add((double)((long)num["月"]), (double)((long)num["売電電力量"]) / 1000);
+				lList発電.Add((double)((long)lReader["月"]), (double)((long)lReader["発電電力量"]) / 1000);
+				lList売電.Add((double)((long)lReader["月"]), (double)((long)lReader["売電電力量"]) / 1000);
 				if (!this.checkBox日照時間と発電量.Checked) {
 					// Consumption and purchases are negated so they hang below zero. They are left
 					// out when sunshine hours are shown.
-					pointPairList1.Add((double)((long)num["月"]), -(double)((long)num["消費電力量"]) / 1000);
-					pointPairList3.Add((double)((long)num["月"]), -(double)((long)num["買電電力量"]) / 1000);
+					lList消費.Add((double)((long)lReader["月"]), -(double)((long)lReader["消費電力量"]) / 1000);
+					lList買電.Add((double)((long)lReader["月"]), -(double)((long)lReader["買電電力量"]) / 1000);
 				}
 			}
-			num.Close();
-			num.Dispose();
-			masterPane.AddBar("売電", pointPairList2, Color.GreenYellow);
-			masterPane.AddBar("発電", pointPairList, Color.Yellow);
+			lReader.Close();
+			lReader.Dispose();
+			lGraphPane.AddBar("売電", lList売電, Color.GreenYellow);
+			lGraphPane.AddBar("発電", lList発電, Color.Yellow);
 			if (!this.checkBox日照時間と発電量.Checked) {
-				masterPane.AddBar("買電", pointPairList3, Color.Red);
-				masterPane.AddBar("消費", pointPairList1, Color.SkyBlue);
+				lGraphPane.AddBar("買電", lList買電, Color.Red);
+				lGraphPane.AddBar("消費", lList消費, Color.SkyBlue);
 			}
 			// Cluster groups each month's bars side by side, letting positive and negative
 			// bars share the month slot.
-			masterPane.BarSettings.Type = BarType.Cluster;
-			masterPane.AxisChange();
+			lGraphPane.BarSettings.Type = BarType.Cluster;
+			lGraphPane.AxisChange();
 		}
 
 		private void FormYearChart_FormClosed(object sender, FormClosedEventArgs e) {
@@ -274,20 +274,20 @@ namespace SolarPowerManager {
 		private void SetButtonsEnabled() {
 			// The constructor calls this before Load, so the connection must already be open when
 			// the form is created.
-			SQLiteDataReader num;
-			long num1 = this.AddYears(this.mYYYY, -1);
-			this.mCommand.CommandText = string.Concat("SELECT * FROM `月間実績` WHERE `年`=", num1);
-			num = this.mCommand.ExecuteReader();
+			SQLiteDataReader lReader;
+			long lYYYY = this.AddYears(this.mYYYY, -1);
+			this.mCommand.CommandText = string.Concat("SELECT * FROM `月間実績` WHERE `年`=", lYYYY);
+			lReader = this.mCommand.ExecuteReader();
 			// A neighbouring year is reachable only if 月間実績 has at least one row for it.
-			this.buttonPrev.Enabled = num.Read();
-			num.Close();
-			num.Dispose();
-			num1 = this.AddYears(this.mYYYY, 1);
-			this.mCommand.CommandText = string.Concat("SELECT * FROM `月間実績` WHERE `年`=", num1);
-			num = this.mCommand.ExecuteReader();
-			this.buttonNext.Enabled = num.Read();
-			num.Close();
-			num.Dispose();
+			this.buttonPrev.Enabled = lReader.Read();
+			lReader.Close();
+			lReader.Dispose();
+			lYYYY = this.AddYears(this.mYYYY, 1);
+			this.mCommand.CommandText = string.Concat("SELECT * FROM `月間実績` WHERE `年`=", lYYYY);
+			lReader = this.mCommand.ExecuteReader();
+			this.buttonNext.Enabled = lReader.Read();
+			lReader.Close();
+			lReader.Dispose();
 		}
 	}
 }
