@@ -46,7 +46,7 @@ namespace SolarPowerManager {
 			int lYear = (int)aYYYY;
 			DateTime lDateTime = new DateTime(lYear, 1, 1);
 			lDateTime = lDateTime.AddYears(aYears);
-			return (long)lDateTime.Year;
+			return lDateTime.Year;
 		}
 
 		private void buttonNext_Click(object sender, EventArgs e) {
@@ -117,7 +117,7 @@ namespace SolarPowerManager {
 				while (lReader.Read()) {
 					// The month is read as an integer and the hours as a double. A column stored
 					// with another type makes these casts throw.
-					lList日照.Add((double)((long)((object)lReader[0])), (double)lReader[1]);
+					lList日照.Add((long)lReader[0], (double)lReader[1]);
 				}
 				lReader.Close();
 				lReader.Dispose();
@@ -136,13 +136,13 @@ namespace SolarPowerManager {
 			lReader = this.mCommand.ExecuteReader();
 			while (lReader.Read()) {
 				// Stored values are divided by 1000 for the kWh axis, so 12345 becomes 12.345.
-				lList発電.Add((double)((long)lReader["月"]), (double)((long)lReader["発電電力量"]) / 1000);
-				lList売電.Add((double)((long)lReader["月"]), (double)((long)lReader["売電電力量"]) / 1000);
+				lList発電.Add((long)lReader["月"], (long)lReader["発電電力量"] / 1000.0);
+				lList売電.Add((long)lReader["月"], (long)lReader["売電電力量"] / 1000.0);
 				if (!this.checkBox日照時間と発電量.Checked) {
 					// Consumption and purchases are negated so they hang below zero. They are left
 					// out when sunshine hours are shown.
-					lList消費.Add((double)((long)lReader["月"]), -(double)((long)lReader["消費電力量"]) / 1000);
-					lList買電.Add((double)((long)lReader["月"]), -(double)((long)lReader["買電電力量"]) / 1000);
+					lList消費.Add((long)lReader["月"], -(long)lReader["消費電力量"] / 1000.0);
+					lList買電.Add((long)lReader["月"], -(long)lReader["買電電力量"] / 1000.0);
 				}
 			}
 			lReader.Close();
@@ -247,7 +247,7 @@ namespace SolarPowerManager {
 			// Disposing and recreating the control is how all curves and axis settings are
 			// cleared. The property values must match those in InitializeComponent.
 			this.Controls.Remove(this.zedGraphControl1);
-			((IDisposable)this.zedGraphControl1).Dispose();
+			this.zedGraphControl1.Dispose();
 			this.zedGraphControl1 = new ZedGraphControl();
 			this.zedGraphControl1.Location = new Point(12, 39);
 			this.zedGraphControl1.Name = "zedGraphControl1";
