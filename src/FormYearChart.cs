@@ -43,8 +43,7 @@ namespace SolarPowerManager {
 		/// so 2000 with -1 gives 1999.
 		/// </summary>
 		private long AddYears(long aYYYY, int aYears) {
-			int lYear = (int)aYYYY;
-			DateTime lDateTime = new DateTime(lYear, 1, 1);
+			DateTime lDateTime = new DateTime((int)aYYYY, 1, 1);
 			lDateTime = lDateTime.AddYears(aYears);
 			return lDateTime.Year;
 		}
