@@ -92,7 +92,7 @@ namespace SolarPowerManager
             //データ・リーダ
             SQLiteDataReader lReader;
             //消費の累計
-            double l発電kWh累計 = 0;
+            double l消費kWh累計 = 0;
             // Only one of these is the upper limit: the To date or the latest hourly data date,
             // whichever is earlier.
             mCommand.CommandText = "SELECT * FROM `日間実績` WHERE " +
@@ -114,8 +114,8 @@ namespace SolarPowerManager
                 DateTime lDate = new DateTime(lYYYY, lMM, lDDint);
                 // The total keeps growing, so each point is the consumption from the start date up
                 // to that day.
-                l発電kWh累計 +=  (long)lReader["消費電力量"] / 1000.0;
-                lList.Add(lDate.ToOADate(), l発電kWh累計);
+                l消費kWh累計 +=  (long)lReader["消費電力量"] / 1000.0;
+                lList.Add(lDate.ToOADate(), l消費kWh累計);
             }
             lReader.Close();
             lReader.Dispose();
