@@ -157,10 +157,10 @@ namespace SolarPowerManager
                 lCurve.Symbol.Size = 8;
             }
 
-            //データリストを作成します。売電
-            PointPairList lListSellingKw = new PointPairList();
-            //買電
-            PointPairList lListBuyingKw = new PointPairList();
+            //データリストを作成します。発電
+            PointPairList lListGenerationKw = new PointPairList();
+            //消費
+            PointPairList lListConsumptionKw = new PointPairList();
             // Readings are stored in Wh; dividing by 1000.0 gives kWh as a double.
             mCommand.CommandText = "SELECT * FROM `独立系日間実績` WHERE `年月`=@YYYYMM";
             mCommand.Parameters.Clear();
@@ -168,27 +168,27 @@ namespace SolarPowerManager
             lReader = mCommand.ExecuteReader();
             while (lReader.Read()) {
                 // Days with no row get no bar; they are not drawn as zero.
-                lListSellingKw.Add((long)lReader["日"], (long)lReader["発電電力量"]/1000.0);
+                lListGenerationKw.Add((long)lReader["日"], (long)lReader["発電電力量"]/1000.0);
 
                 //日照時間と発電量がチックされていない時
                 if(!checkBox日照時間と発電量.Checked){
                     // Consumption is negated so its bars hang below the axis, while generation
                     // stands above it on the same overlay.
-                    lListBuyingKw.Add((long)lReader["日"], -(long)lReader["消費電力量"] / 1000.0);
+                    lListConsumptionKw.Add((long)lReader["日"], -(long)lReader["消費電力量"] / 1000.0);
                 }
             }
             lReader.Close();
             lReader.Dispose();
 
             //グラフにバーのデータリストを追加します。
-            lPane.AddBar("発電", lListSellingKw, Color.Yellow);
+            lPane.AddBar("発電", lListGenerationKw, Color.Yellow);
             //グラフにバーのデータリストを追加します。
             //日照時間と発電量がチックされていない時
             if(!checkBox日照時間と発電量.Checked)
             {
                 // In sunshine mode only generation is drawn, so the kWh bars are not mixed with
                 // the consumption bars.
-                lPane.AddBar("消費", lListBuyingKw, Color.SkyBlue);
+                lPane.AddBar("消費", lListConsumptionKw, Color.SkyBlue);
             }
             //レイアウトを更新します。
             lPane.BarSettings.Type = BarType.Overlay;
