@@ -67,50 +67,50 @@ namespace SolarPowerManager {
 		private void buttonMonthChart_Click(object sender, EventArgs e) {
 			// SelectedRows[0] throws when nothing is selected. SelectionChanged disables this
 			// button in that case.
-			long num = (long)this.dataGridView1.SelectedRows[0].Cells[0].Value;
+			long lYYYYMM = (long)this.dataGridView1.SelectedRows[0].Cells[0].Value;
 			// Takes the first six digits of the first cell. Substring throws if the value has
 			// fewer than six digits.
-			num = long.Parse(num.ToString().Substring(0, 6));
+			lYYYYMM = long.Parse(lYYYYMM.ToString().Substring(0, 6));
 			// Only one month chart exists at a time. An open one is retargeted through Reset
 			// instead of opening a second window.
 			if (this.mFormMain.mForm独立系MonthChart == null) {
-				this.mFormMain.mForm独立系MonthChart = new Form独立系MonthChart(this.mFormMain, this.mConnection, num);
+				this.mFormMain.mForm独立系MonthChart = new Form独立系MonthChart(this.mFormMain, this.mConnection, lYYYYMM);
 				this.mFormMain.mForm独立系MonthChart.Show();
 				return;
 			}
-			this.mFormMain.mForm独立系MonthChart.Reset(num);
+			this.mFormMain.mForm独立系MonthChart.Reset(lYYYYMM);
 			this.mFormMain.mForm独立系MonthChart.Focus();
 		}
 
 		private void buttonUpdateData_Click(object sender, EventArgs e) {
-			Dialog.Form独立系データ入力 formGridPVデータ入力;
+			Dialog.Form独立系データ入力 lDialog;
 			// With no row selected, the entry dialog opens without a preset date.
 			if (this.dataGridView1.SelectedRows.Count <= 0) {
-				formGridPVデータ入力 = new Dialog.Form独立系データ入力(this.mFormMain, this.mConnection);
+				lDialog = new Dialog.Form独立系データ入力(this.mFormMain, this.mConnection);
 			} else {
-				long value = (long)this.dataGridView1.SelectedRows[0].Cells[0].Value;
+				long lYYYYMM = (long)this.dataGridView1.SelectedRows[0].Cells[0].Value;
 				// The first cell holds year*100+month and the second cell holds the day. For
 				// example, 123406 with day 7 gives year 1234, month 6, day 7. DateTime throws if
 				// the month or day is out of range.
-				int num = (int)(value / (long)100);
-				int num1 = (int)(value - (long)(num * 100));
-				int value1 = (int)((long)this.dataGridView1.SelectedRows[0].Cells[1].Value);
-				DateTime now = new DateTime(num, num1, value1);
-				formGridPVデータ入力 = new Dialog.Form独立系データ入力(this.mFormMain, this.mConnection, now);
+				int lYear = (int)(lYYYYMM / (long)100);
+				int lMonth = (int)(lYYYYMM - (long)(lYear * 100));
+				int lDay = (int)((long)this.dataGridView1.SelectedRows[0].Cells[1].Value);
+				DateTime lDate = new DateTime(lYear, lMonth, lDay);
+				lDialog = new Dialog.Form独立系データ入力(this.mFormMain, this.mConnection, lDate);
 			}
-			formGridPVデータ入力.ShowDialog();
+			lDialog.ShowDialog();
 		}
 
 		private void buttonYearChart_Click(object sender, EventArgs e) {
-			long value = (long)this.dataGridView1.SelectedRows[0].Cells[0].Value;
+			long lYear = (long)this.dataGridView1.SelectedRows[0].Cells[0].Value;
 			// The first four digits of year*100+month are the year.
-			value = long.Parse(value.ToString().Substring(0, 4));
+			lYear = long.Parse(lYear.ToString().Substring(0, 4));
 			if (this.mFormMain.mForm独立系YearChart == null) {
-				this.mFormMain.mForm独立系YearChart = new Form独立系YearChart(this.mFormMain, this.mConnection, value);
+				this.mFormMain.mForm独立系YearChart = new Form独立系YearChart(this.mFormMain, this.mConnection, lYear);
 				this.mFormMain.mForm独立系YearChart.Show();
 				return;
 			}
-			this.mFormMain.mForm独立系YearChart.Reset(value);
+			this.mFormMain.mForm独立系YearChart.Reset(lYear);
 			this.mFormMain.mForm独立系YearChart.Focus();
 		}
 
@@ -324,19 +324,19 @@ namespace SolarPowerManager {
 			if (this.mVScrollBar.Visible) {
 				return;
 			}
-			int num = 2;
+			int lMargin = 2;
 			// Pins the bar to the right edge of the grid's client area. It is 2 pixels shorter
 			// than the client height so it does not cover the bottom border.
 			this.mVScrollBar.Location = new Point(this.dataGridView1.ClientRectangle.Width - this.mVScrollBar.Width, 0);
-			this.mVScrollBar.Size = new System.Drawing.Size(this.mVScrollBar.Width, this.dataGridView1.ClientRectangle.Height - num);
+			this.mVScrollBar.Size = new System.Drawing.Size(this.mVScrollBar.Width, this.dataGridView1.ClientRectangle.Height - lMargin);
 			this.mVScrollBar.Show();
 		}
 
 		private void SelectionChanged() {
-			bool flag = this.dataGridView1.SelectedRows.Count > 0;
-			this.buttonMonthChart.Enabled = flag;
-			this.buttonYearChart.Enabled = flag;
-			this.buttonYearsChart.Enabled = flag;
+			bool lEnabled = this.dataGridView1.SelectedRows.Count > 0;
+			this.buttonMonthChart.Enabled = lEnabled;
+			this.buttonYearChart.Enabled = lEnabled;
+			this.buttonYearsChart.Enabled = lEnabled;
 		}
 	}
 }
