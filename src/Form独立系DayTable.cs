@@ -92,8 +92,8 @@ namespace SolarPowerManager {
 				// The first cell holds year*100+month and the second cell holds the day. For
 				// example, 123406 with day 7 gives year 1234, month 6, day 7. DateTime throws if
 				// the month or day is out of range.
-				int lYear = (int)(lYYYYMM / (long)100);
-				int lMonth = (int)(lYYYYMM - (long)(lYear * 100));
+				int lYear = (int)(lYYYYMM / 100);
+				int lMonth = (int)(lYYYYMM - lYear * 100);
 				int lDay = (int)((long)this.dataGridView1.SelectedRows[0].Cells[1].Value);
 				DateTime lDate = new DateTime(lYear, lMonth, lDay);
 				lDialog = new Dialog.Form独立系データ入力(this.mFormMain, this.mConnection, lDate);
