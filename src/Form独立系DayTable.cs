@@ -191,9 +191,7 @@ namespace SolarPowerManager {
 			dataGridViewCellStyle1.WrapMode = DataGridViewTriState.True;
 			this.dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
 			this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			DataGridViewColumnCollection columns = this.dataGridView1.Columns;
-			DataGridViewColumn[] dataGridViewColumn = new DataGridViewColumn[] { this.Column1, this.Column2, this.Column3, this.Column4, this.Column5 };
-			columns.AddRange(dataGridViewColumn);
+			this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] { this.Column1, this.Column2, this.Column3, this.Column4, this.Column5 });
 			this.dataGridView1.Location = new Point(14, 62);
 			this.dataGridView1.Name = "dataGridView1";
 			this.dataGridView1.ReadOnly = true;
