@@ -417,18 +417,18 @@ namespace SolarPowerManager
 		/// <param name="e"></param>
 		private void buttonTargetPower_Click(object sender, EventArgs e)
 		{
-			long aMonth = (long)dataGridView1.SelectedRows[0].Cells[0].Value * 100 + (long)dataGridView1.SelectedRows[0].Cells[1].Value;
+			long aYearMonth = (long)dataGridView1.SelectedRows[0].Cells[0].Value * 100 + (long)dataGridView1.SelectedRows[0].Cells[1].Value;
 			if (mFormMain.mFormPowerChart == null)
 			{
 				mFormMain.mFormPowerChart = new FormPowerChart(
 					mFormMain,
 					mConnection,
-					aMonth);
+					aYearMonth);
 				mFormMain.mFormPowerChart.Show();
 			}
 			else
 			{
-				mFormMain.mFormPowerChart.Reset(aMonth);
+				mFormMain.mFormPowerChart.Reset(aYearMonth);
 				mFormMain.mFormPowerChart.Focus();
 			}
 		}
@@ -440,18 +440,18 @@ namespace SolarPowerManager
 		/// <param name="e"></param>
 		private void buttonTagetLimit_Click(object sender, EventArgs e)
 		{
-			long aMonth = (long)dataGridView1.SelectedRows[0].Cells[0].Value * 100 + (long)dataGridView1.SelectedRows[0].Cells[1].Value;
+			long aYearMonth = (long)dataGridView1.SelectedRows[0].Cells[0].Value * 100 + (long)dataGridView1.SelectedRows[0].Cells[1].Value;
 			if (mFormMain.mFormLimitChart == null)
 			{
 				mFormMain.mFormLimitChart = new FormLimitChart(
 					mFormMain,
 					mConnection,
-					aMonth);
+					aYearMonth);
 				mFormMain.mFormLimitChart.Show();
 			}
 			else
 			{
-				mFormMain.mFormLimitChart.Reset(aMonth);
+				mFormMain.mFormLimitChart.Reset(aYearMonth);
 				mFormMain.mFormLimitChart.Focus();
 			}
 		}
