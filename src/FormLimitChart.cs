@@ -43,9 +43,9 @@ namespace SolarPowerManager
             aPane.XAxis.Title.Text = "日";
 
             // 月の最小日から月の最大日まで
-            aPane.XAxis.Scale.Min = (double)1;
+            aPane.XAxis.Scale.Min = 1;
             int aMaxDay = DateTime.DaysInMonth(aYear, aMonth);
-            aPane.XAxis.Scale.Max = (double)aMaxDay;
+            aPane.XAxis.Scale.Max = aMaxDay;
 
             // Y軸のスケール計算
             // 固定
